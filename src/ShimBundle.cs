@@ -9,7 +9,7 @@ using System.Web;
 
 namespace System.Web.Optimization.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 
     /// <summary>Shim class for System.Web.Optimization.Bundle</summary>
     [Diagnostics.DebuggerNonUserCode]

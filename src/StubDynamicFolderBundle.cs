@@ -424,31 +424,253 @@ namespace System.Web.Optimization.Fakes
         /// <summary>Stubs the behavior for method <see cref="Bundle.ApplyTransforms"/></summary>
         public FakesDelegates.Func<BundleContext, string, IEnumerable<BundleFile>, BundleResponse> ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
         
+        /// <summary>Runs the test stub for method <see cref="Bundle.ApplyTransforms"/>.</summary>
+        public override BundleResponse ApplyTransforms(BundleContext context, string bundleContent, IEnumerable<BundleFile> bundleFiles)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            // Unlike a property, a method can be bound directly, so the observer gets a delegate
+            // to this override followed by the call's arguments.
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<BundleContext, string, IEnumerable<BundleFile>, BundleResponse>(this.ApplyTransforms);
+                observer.Enter(typeof(Bundle), callback, context, bundleContent, bundleFiles);
+            }
+            
+            // Same precedence as the properties: the test delegate, then the base method when
+            // CallBase is set, then the instance behavior.
+            var callBehavior = this.ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
+            if (callBehavior != null)
+                return callBehavior(context, bundleContent, bundleFiles);
+            
+            if (this.___callBase)
+                return base.ApplyTransforms(context, bundleContent, bundleFiles);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            // The behavior is given the bare method name, so overloads such as the two Include
+            // methods reach it under the same name.
+            return behavior.Result<StubDynamicFolderBundle, BundleResponse>(this, "ApplyTransforms");
+        }
+        
         /// <summary>Stubs the behavior for method <see cref="Bundle.CacheLookup"/></summary>
         public FakesDelegates.Func<BundleContext, BundleResponse> CacheLookupBundleContext;
+        
+        /// <summary>Runs the test stub for method <see cref="Bundle.CacheLookup"/>.</summary>
+        public override BundleResponse CacheLookup(BundleContext context)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<BundleContext, BundleResponse>(this.CacheLookup);
+                observer.Enter(typeof(Bundle), callback, context);
+            }
+            
+            var callBehavior = this.CacheLookupBundleContext;
+            if (callBehavior != null)
+                return callBehavior(context);
+            
+            if (this.___callBase)
+                return base.CacheLookup(context);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, BundleResponse>(this, "CacheLookup");
+        }
         
         /// <summary>Stubs the behavior for method <see cref="Bundle.EnumerateFiles"/></summary>
         public FakesDelegates.Func<BundleContext, IEnumerable<BundleFile>> EnumerateFilesBundleContext;
         
+        /// <summary>Runs the test stub for method <see cref="Bundle.EnumerateFiles"/>.</summary>
+        public override IEnumerable<BundleFile> EnumerateFiles(BundleContext context)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<BundleContext, IEnumerable<BundleFile>>(this.EnumerateFiles);
+                observer.Enter(typeof(Bundle), callback, context);
+            }
+            
+            var callBehavior = this.EnumerateFilesBundleContext;
+            if (callBehavior != null)
+                return callBehavior(context);
+            
+            if (this.___callBase)
+                return base.EnumerateFiles(context);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, IEnumerable<BundleFile>>(this, "EnumerateFiles");
+        }
+        
         /// <summary>Stubs the behavior for method <see cref="Bundle.GenerateBundleResponse"/></summary>
         public FakesDelegates.Func<BundleContext, BundleResponse> GenerateBundleResponseBundleContext;
+        
+        /// <summary>Runs the test stub for method <see cref="Bundle.GenerateBundleResponse"/>.</summary>
+        public override BundleResponse GenerateBundleResponse(BundleContext context)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<BundleContext, BundleResponse>(this.GenerateBundleResponse);
+                observer.Enter(typeof(Bundle), callback, context);
+            }
+            
+            var callBehavior = this.GenerateBundleResponseBundleContext;
+            if (callBehavior != null)
+                return callBehavior(context);
+            
+            if (this.___callBase)
+                return base.GenerateBundleResponse(context);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, BundleResponse>(this, "GenerateBundleResponse");
+        }
         
         /// <summary>Stubs the behavior for method <see cref="Bundle.GetCacheKey"/></summary>
         public FakesDelegates.Func<BundleContext, string> GetCacheKeyBundleContext;
         
+        /// <summary>Runs the test stub for method <see cref="Bundle.GetCacheKey"/>.</summary>
+        public override string GetCacheKey(BundleContext context)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<BundleContext, string>(this.GetCacheKey);
+                observer.Enter(typeof(Bundle), callback, context);
+            }
+            
+            var callBehavior = this.GetCacheKeyBundleContext;
+            if (callBehavior != null)
+                return callBehavior(context);
+            
+            if (this.___callBase)
+                return base.GetCacheKey(context);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, string>(this, "GetCacheKey");
+        }
+        
         /// <summary>Stubs the behavior for method <see cref="Bundle.Include"/></summary>
         public FakesDelegates.Func<string[], Bundle> IncludeStringArray;
+        
+        /// <summary>Runs the test stub for method <see cref="Bundle.Include(string[])"/>.</summary>
+        public override Bundle Include(params string[] virtualPaths)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<string[], Bundle>(this.Include);
+                // The params array is wrapped so the observer records it as one argument, not one
+                // argument per path.
+                observer.Enter(typeof(Bundle), callback, new object[] { virtualPaths });
+            }
+            
+            var callBehavior = this.IncludeStringArray;
+            if (callBehavior != null)
+                return callBehavior(virtualPaths);
+            
+            if (this.___callBase)
+                return base.Include(virtualPaths);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, Bundle>(this, "Include");
+        }
         
         /// <summary>Stubs the behavior for method <see cref="Bundle.Include"/></summary>
         public FakesDelegates.Func<string, IItemTransform[], Bundle> IncludeStringIItemTransformArray;
         
+        /// <summary>Runs the test stub for method <see cref="Bundle.Include(string, IItemTransform[])"/>.</summary>
+        public override Bundle Include(string virtualPath, params IItemTransform[] transforms)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<string, IItemTransform[], Bundle>(this.Include);
+                observer.Enter(typeof(Bundle), callback, virtualPath, transforms);
+            }
+            
+            var callBehavior = this.IncludeStringIItemTransformArray;
+            if (callBehavior != null)
+                return callBehavior(virtualPath, transforms);
+            
+            if (this.___callBase)
+                return base.Include(virtualPath, transforms);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, Bundle>(this, "Include");
+        }
+        
         /// <summary>Stubs the behavior for method <see cref="Bundle.IncludeDirectory"/></summary>
         public FakesDelegates.Func<string, string, Bundle> IncludeDirectoryStringString;
+        
+        /// <summary>Runs the test stub for method <see cref="Bundle.IncludeDirectory(string, string)"/>.</summary>
+        public override Bundle IncludeDirectory(string directoryVirtualPath, string searchPattern)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<string, string, Bundle>(this.IncludeDirectory);
+                observer.Enter(typeof(Bundle), callback, directoryVirtualPath, searchPattern);
+            }
+            
+            var callBehavior = this.IncludeDirectoryStringString;
+            if (callBehavior != null)
+                return callBehavior(directoryVirtualPath, searchPattern);
+            
+            if (this.___callBase)
+                return base.IncludeDirectory(directoryVirtualPath, searchPattern);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, Bundle>(this, "IncludeDirectory");
+        }
         
         /// <summary>Stubs the behavior for method <see cref="Bundle.IncludeDirectory"/></summary>
         public FakesDelegates.Func<string, string, bool, Bundle> IncludeDirectoryStringStringBoolean;
         
+        /// <summary>Runs the test stub for method <see cref="Bundle.IncludeDirectory(string, string, bool)"/>.</summary>
+        public override Bundle IncludeDirectory(string directoryVirtualPath, string searchPattern, bool searchSubdirectories)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Func<string, string, bool, Bundle>(this.IncludeDirectory);
+                observer.Enter(typeof(Bundle), callback, directoryVirtualPath, searchPattern, searchSubdirectories);
+            }
+            
+            var callBehavior = this.IncludeDirectoryStringStringBoolean;
+            if (callBehavior != null)
+                return callBehavior(directoryVirtualPath, searchPattern, searchSubdirectories);
+            
+            if (this.___callBase)
+                return base.IncludeDirectory(directoryVirtualPath, searchPattern, searchSubdirectories);
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubDynamicFolderBundle, Bundle>(this, "IncludeDirectory");
+        }
+        
         /// <summary>Stubs the behavior for method <see cref="Bundle.UpdateCache"/></summary>
         public FakesDelegates.Action<BundleContext, BundleResponse> UpdateCacheBundleContextBundleResponse;
+        
+        /// <summary>Runs the test stub for method <see cref="Bundle.UpdateCache"/>.</summary>
+        public override void UpdateCache(BundleContext context, BundleResponse response)
+        {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            
+            if (observer != null) {
+                var callback = new FakesDelegates.Action<BundleContext, BundleResponse>(this.UpdateCache);
+                observer.Enter(typeof(Bundle), callback, context, response);
+            }
+            
+            var callBehavior = this.UpdateCacheBundleContextBundleResponse;
+            if (callBehavior != null) {
+                callBehavior(context, response);
+                return;
+            }
+            
+            if (this.___callBase) {
+                base.UpdateCache(context, response);
+                return;
+            }
+            
+            var behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubDynamicFolderBundle>(this, "UpdateCache");
+        }
     }
 }

@@ -141,7 +141,7 @@ namespace System.Web.Optimization.Fakes
         #endregion
         #region Stub Observer
 
-        /// <summary>Gets or sets the observer that is notified when a stubbed property is accessed.</summary>
+        /// <summary>Gets or sets the observer that is notified when a stubbed property is accessed or a stubbed method is called.</summary>
         public IStubObserver InstanceObserver
         {
             get
@@ -415,31 +415,142 @@ namespace System.Web.Optimization.Fakes
 
         #region ApplyTransforms(BundleContext, string, IEnumerable`1) Behavior
         /// <summary>
-        /// This delegate is declared for test configuration. Only the property overrides in this
-        /// class consult delegates.
+        /// Assigning this replaces ApplyTransforms. The observer is still told about each call
+        /// before the delegate runs.
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, string, System.Collections.Generic.IEnumerable<BundleFile>, BundleResponse> ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
 
+        public override BundleResponse ApplyTransforms(BundleContext context, string bundleContent, System.Collections.Generic.IEnumerable<BundleFile> bundleFiles)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            // A method has a method group to bind, so the observer gets a delegate bound to this
+            // override instead of one built by StubRuntime.
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, string, System.Collections.Generic.IEnumerable<BundleFile>, BundleResponse>(this.ApplyTransforms);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, context, bundleContent, bundleFiles);
+            }
+            // Same resolution order as the properties: the test's delegate, then the real
+            // ScriptBundle when CallBase is set, then the shared behavior.
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, string, System.Collections.Generic.IEnumerable<BundleFile>, BundleResponse> d1 = this.ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
+            if ((object)d1 != null)
+            {
+                return d1(context, bundleContent, bundleFiles);
+            }
+            if (___callBase)
+            {
+                return base.ApplyTransforms(context, bundleContent, bundleFiles);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            // The behavior is given the method name only, so the two Include overloads, like
+            // the two IncludeDirectory overloads, reach it under one name.
+            return fallbackBehavior.Result<StubScriptBundle, BundleResponse>(this, "ApplyTransforms");
+        }
         #endregion
 
         #region CacheLookup(BundleContext) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, BundleResponse> CacheLookupBundleContext;
 
+        public override BundleResponse CacheLookup(BundleContext context)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, BundleResponse>(this.CacheLookup);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, context);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, BundleResponse> d1 = this.CacheLookupBundleContext;
+            if ((object)d1 != null)
+            {
+                return d1(context);
+            }
+            if (___callBase)
+            {
+                return base.CacheLookup(context);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, BundleResponse>(this, "CacheLookup");
+        }
         #endregion
 
         #region EnumerateFiles(BundleContext) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, System.Collections.Generic.IEnumerable<BundleFile>> EnumerateFilesBundleContext;
 
+        public override System.Collections.Generic.IEnumerable<BundleFile> EnumerateFiles(BundleContext context)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, System.Collections.Generic.IEnumerable<BundleFile>>(this.EnumerateFiles);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, context);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, System.Collections.Generic.IEnumerable<BundleFile>> d1 = this.EnumerateFilesBundleContext;
+            if ((object)d1 != null)
+            {
+                return d1(context);
+            }
+            if (___callBase)
+            {
+                return base.EnumerateFiles(context);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, System.Collections.Generic.IEnumerable<BundleFile>>(this, "EnumerateFiles");
+        }
         #endregion
 
         #region GenerateBundleResponse(BundleContext) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, BundleResponse> GenerateBundleResponseBundleContext;
 
+        public override BundleResponse GenerateBundleResponse(BundleContext context)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, BundleResponse>(this.GenerateBundleResponse);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, context);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, BundleResponse> d1 = this.GenerateBundleResponseBundleContext;
+            if ((object)d1 != null)
+            {
+                return d1(context);
+            }
+            if (___callBase)
+            {
+                return base.GenerateBundleResponse(context);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, BundleResponse>(this, "GenerateBundleResponse");
+        }
         #endregion
 
         #region GetCacheKey(BundleContext) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, string> GetCacheKeyBundleContext;
 
+        public override string GetCacheKey(BundleContext context)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, string>(this.GetCacheKey);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, context);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<BundleContext, string> d1 = this.GetCacheKeyBundleContext;
+            if ((object)d1 != null)
+            {
+                return d1(context);
+            }
+            if (___callBase)
+            {
+                return base.GetCacheKey(context);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, string>(this, "GetCacheKey");
+        }
         #endregion
 
         #region IncludeDirectory(string, string) Behavior
@@ -449,26 +560,135 @@ namespace System.Web.Optimization.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, Bundle> IncludeDirectoryStringString;
 
+        public override Bundle IncludeDirectory(string directoryVirtualPath, string searchPattern)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, Bundle>(this.IncludeDirectory);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, directoryVirtualPath, searchPattern);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, Bundle> d1 = this.IncludeDirectoryStringString;
+            if ((object)d1 != null)
+            {
+                return d1(directoryVirtualPath, searchPattern);
+            }
+            if (___callBase)
+            {
+                return base.IncludeDirectory(directoryVirtualPath, searchPattern);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, Bundle>(this, "IncludeDirectory");
+        }
         #endregion
 
         #region IncludeDirectory(string, string, bool) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, Bundle> IncludeDirectoryStringStringBoolean;
 
+        public override Bundle IncludeDirectory(string directoryVirtualPath, string searchPattern, bool searchSubdirectories)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, Bundle>(this.IncludeDirectory);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, directoryVirtualPath, searchPattern, searchSubdirectories);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, Bundle> d1 = this.IncludeDirectoryStringStringBoolean;
+            if ((object)d1 != null)
+            {
+                return d1(directoryVirtualPath, searchPattern, searchSubdirectories);
+            }
+            if (___callBase)
+            {
+                return base.IncludeDirectory(directoryVirtualPath, searchPattern, searchSubdirectories);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, Bundle>(this, "IncludeDirectory");
+        }
         #endregion
 
         #region Include(params string[]) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], Bundle> IncludeStringArray;
 
+        public override Bundle Include(params string[] virtualPaths)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], Bundle>(this.Include);
+                // The params array is wrapped in an object array so the observer receives it as
+                // one argument rather than one argument per path.
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, new object[] { virtualPaths });
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], Bundle> d1 = this.IncludeStringArray;
+            if ((object)d1 != null)
+            {
+                return d1(virtualPaths);
+            }
+            if (___callBase)
+            {
+                return base.Include(virtualPaths);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, Bundle>(this, "Include");
+        }
         #endregion
 
         #region Include(string, params IItemTransform[]) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IItemTransform[], Bundle> IncludeStringIItemTransformArray;
 
+        public override Bundle Include(string virtualPath, params IItemTransform[] transforms)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IItemTransform[], Bundle>(this.Include);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, virtualPath, transforms);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IItemTransform[], Bundle> d1 = this.IncludeStringIItemTransformArray;
+            if ((object)d1 != null)
+            {
+                return d1(virtualPath, transforms);
+            }
+            if (___callBase)
+            {
+                return base.Include(virtualPath, transforms);
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            return fallbackBehavior.Result<StubScriptBundle, Bundle>(this, "Include");
+        }
         #endregion
 
         #region UpdateCache(BundleContext, BundleResponse) Behavior
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BundleContext, BundleResponse> UpdateCacheBundleContextBundleResponse;
 
+        public override void UpdateCache(BundleContext context, BundleResponse response)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            Delegate d;
+            if (observer != null)
+            {
+                d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BundleContext, BundleResponse>(this.UpdateCache);
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), d, context, response);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<BundleContext, BundleResponse> d1 = this.UpdateCacheBundleContextBundleResponse;
+            if ((object)d1 != null)
+            {
+                d1(context, response);
+                return;
+            }
+            if (___callBase)
+            {
+                base.UpdateCache(context, response);
+                return;
+            }
+            IStubBehavior fallbackBehavior = ((IStub)this).InstanceBehavior;
+            fallbackBehavior.VoidResult<StubScriptBundle>(this, "UpdateCache");
+        }
         #endregion
     }
 }

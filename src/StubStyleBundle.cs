@@ -61,6 +61,29 @@ namespace System.Web.Optimization.Fakes
         {
             this.InitializeStub();
         }
+        public override global::System.Web.Optimization.BundleResponse ApplyTransforms(global::System.Web.Optimization.BundleContext context, string bundleContent, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile> bundleFiles)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse> call;
+            if (instanceObserver != null)
+            {
+                // A method needs no StubRuntime binding: the delegate is bound to this override
+                // directly, and the arguments follow it as the recorded call's arguments.
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse>(this.ApplyTransforms);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context, bundleContent, bundleFiles);
+            }
+            // Same fixed dispatch order as the properties: test delegate, then the real bundle
+            // when CallBase is set, then the instance behavior.
+            var ApplyTransformsBundleContextStringIEnumerableOfBundleFile = this.ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
+            if (ApplyTransformsBundleContextStringIEnumerableOfBundleFile != null)
+                return ApplyTransformsBundleContextStringIEnumerableOfBundleFile(context, bundleContent, bundleFiles);
+            if (this.___callBase)
+                return base.ApplyTransforms(context, bundleContent, bundleFiles);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            // The behavior gets the method name without its parameters, so both Include
+            // overloads, and both IncludeDirectory overloads, report the same name.
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.BundleResponse>(this, @"ApplyTransforms");
+        }
         /// <summary>Attaches the backing field to the Builder instance.</summary>
         public void AttachBackingFieldToBuilder()
         {
@@ -181,6 +204,23 @@ namespace System.Web.Optimization.Fakes
                 instanceBehavior.VoidResult<StubStyleBundle>(this, @"set_Builder");
             }
         }
+        public override global::System.Web.Optimization.BundleResponse CacheLookup(global::System.Web.Optimization.BundleContext context)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.CacheLookup);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+            }
+            var CacheLookupBundleContext = this.CacheLookupBundleContext;
+            if (CacheLookupBundleContext != null)
+                return CacheLookupBundleContext(context);
+            if (this.___callBase)
+                return base.CacheLookup(context);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.BundleResponse>(this, @"CacheLookup");
+        }
         /// <summary>Gets or sets a value indicating if the base method has to be called</summary>
         public bool CallBase
         {
@@ -294,6 +334,127 @@ namespace System.Web.Optimization.Fakes
                 instanceBehavior.VoidResult<StubStyleBundle>(this, @"set_EnableFileExtensionReplacements");
             }
         }
+        public override global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile> EnumerateFiles(global::System.Web.Optimization.BundleContext context)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>>(this.EnumerateFiles);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+            }
+            var EnumerateFilesBundleContext = this.EnumerateFilesBundleContext;
+            if (EnumerateFilesBundleContext != null)
+                return EnumerateFilesBundleContext(context);
+            if (this.___callBase)
+                return base.EnumerateFiles(context);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>>(this, @"EnumerateFiles");
+        }
+        public override global::System.Web.Optimization.BundleResponse GenerateBundleResponse(global::System.Web.Optimization.BundleContext context)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.GenerateBundleResponse);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+            }
+            var GenerateBundleResponseBundleContext = this.GenerateBundleResponseBundleContext;
+            if (GenerateBundleResponseBundleContext != null)
+                return GenerateBundleResponseBundleContext(context);
+            if (this.___callBase)
+                return base.GenerateBundleResponse(context);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.BundleResponse>(this, @"GenerateBundleResponse");
+        }
+        public override string GetCacheKey(global::System.Web.Optimization.BundleContext context)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string>(this.GetCacheKey);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+            }
+            var GetCacheKeyBundleContext = this.GetCacheKeyBundleContext;
+            if (GetCacheKeyBundleContext != null)
+                return GetCacheKeyBundleContext(context);
+            if (this.___callBase)
+                return base.GetCacheKey(context);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, string>(this, @"GetCacheKey");
+        }
+        public override global::System.Web.Optimization.Bundle Include(params string[] virtualPaths)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle>(this.Include);
+                // The params array goes to the observer wrapped in an object array, so it is
+                // recorded as the one argument it is rather than spread into one per path.
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, new object[] { virtualPaths });
+            }
+            var IncludeStringArray = this.IncludeStringArray;
+            if (IncludeStringArray != null)
+                return IncludeStringArray(virtualPaths);
+            if (this.___callBase)
+                return base.Include(virtualPaths);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.Bundle>(this, @"Include");
+        }
+        public override global::System.Web.Optimization.Bundle Include(string virtualPath, params global::System.Web.Optimization.IItemTransform[] transforms)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle>(this.Include);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, virtualPath, transforms);
+            }
+            var IncludeStringIItemTransformArray = this.IncludeStringIItemTransformArray;
+            if (IncludeStringIItemTransformArray != null)
+                return IncludeStringIItemTransformArray(virtualPath, transforms);
+            if (this.___callBase)
+                return base.Include(virtualPath, transforms);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.Bundle>(this, @"Include");
+        }
+        public override global::System.Web.Optimization.Bundle IncludeDirectory(string directoryVirtualPath, string searchPattern)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle>(this.IncludeDirectory);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, directoryVirtualPath, searchPattern);
+            }
+            var IncludeDirectoryStringString = this.IncludeDirectoryStringString;
+            if (IncludeDirectoryStringString != null)
+                return IncludeDirectoryStringString(directoryVirtualPath, searchPattern);
+            if (this.___callBase)
+                return base.IncludeDirectory(directoryVirtualPath, searchPattern);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.Bundle>(this, @"IncludeDirectory");
+        }
+        public override global::System.Web.Optimization.Bundle IncludeDirectory(string directoryVirtualPath, string searchPattern, bool searchSubdirectories)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle> call;
+            if (instanceObserver != null)
+            {
+                call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle>(this.IncludeDirectory);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, directoryVirtualPath, searchPattern, searchSubdirectories);
+            }
+            var IncludeDirectoryStringStringBoolean = this.IncludeDirectoryStringStringBoolean;
+            if (IncludeDirectoryStringStringBoolean != null)
+                return IncludeDirectoryStringStringBoolean(directoryVirtualPath, searchPattern, searchSubdirectories);
+            if (this.___callBase)
+                return base.IncludeDirectory(directoryVirtualPath, searchPattern, searchSubdirectories);
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubStyleBundle, global::System.Web.Optimization.Bundle>(this, @"IncludeDirectory");
+        }
         /// <summary>
         /// Both constructors call this after the base constructor has run, so any base-constructor
         /// calls to overridden members see no delegates and an unset CallBase.
@@ -310,8 +471,8 @@ namespace System.Web.Optimization.Fakes
         }
         public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
         {
-            // Null means use the current ambient observer; when that is also null, the properties
-            // skip observation entirely.
+            // Null means use the current ambient observer; when that is also null, the overridden
+            // members skip observation entirely.
             get { return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver); }
             set { this.___instanceObserver = value; }
         }
@@ -364,6 +525,30 @@ namespace System.Web.Optimization.Fakes
                 var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 instanceBehavior.VoidResult<StubStyleBundle>(this, @"set_Orderer");
             }
+        }
+        public override void UpdateCache(global::System.Web.Optimization.BundleContext context, global::System.Web.Optimization.BundleResponse response)
+        {
+            var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> observerCall;
+            if (instanceObserver != null)
+            {
+                observerCall = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.UpdateCache);
+                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)observerCall, context, response);
+            }
+            var UpdateCacheBundleContextBundleResponse = this.UpdateCacheBundleContextBundleResponse;
+            if (UpdateCacheBundleContextBundleResponse != null)
+            {
+                UpdateCacheBundleContextBundleResponse(context, response);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.UpdateCache(context, response);
+                return ;
+            }
+            var instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            // UpdateCache has no result, so the behavior is asked through VoidResult.
+            instanceBehavior.VoidResult<StubStyleBundle>(this, @"UpdateCache");
         }
     }
 }

@@ -1,0 +1,39 @@
+// Stand-in for the System.Web.Optimization class Scripts.
+namespace System.Web.Optimization
+{
+    using System;
+    using System.Web;
+
+    public static class Scripts
+    {
+        private static string defaultTagFormat;
+
+        static Scripts()
+        {
+            defaultTagFormat = "<script src=\"{0}\"></script>";
+        }
+
+        internal static HttpContextBase Context { get; set; }
+
+        public static string DefaultTagFormat
+        {
+            get { return defaultTagFormat; }
+            set { defaultTagFormat = value; }
+        }
+
+        public static IHtmlString Render(params string[] paths)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static IHtmlString RenderFormat(string tagFormat, params string[] paths)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static IHtmlString Url(string virtualPath)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
