@@ -2,9 +2,7 @@
 namespace System.Web.Optimization
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
-    using System.IO;
     using System.Linq;
     using System.Text.RegularExpressions;
     using System.Web;

@@ -5,10 +5,17 @@ namespace System.Web.Optimization
     using System.Collections;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
+    using System.Linq;
     using System.Web;
 
+    /// <summary>
+    /// Bundles by app-relative path (StaticBundles) and dynamic folder bundles by path suffix (DynamicBundles), with the
+    /// lists every bundle of the collection goes through; a new collection starts with the default lists.
+    /// </summary>
     public class BundleCollection : IEnumerable<Bundle>
     {
+        private HttpContextBase context;
+
         public BundleCollection()
         {
             StaticBundles = new Dictionary<string, Bundle>(StringComparer.OrdinalIgnoreCase);
@@ -17,15 +24,25 @@ namespace System.Web.Optimization
             IgnoreList = new IgnoreList();
             DirectoryFilter = new IgnoreList();
             FileExtensionReplacementList = new FileExtensionReplacementList();
+            AddDefaultFileOrderings(FileSetOrderList);
+            AddDefaultIgnorePatterns(IgnoreList);
+            AddDefaultIgnorePatterns(DirectoryFilter);
+            AddDefaultFileExtensionReplacements(FileExtensionReplacementList);
         }
 
-        internal HttpContextBase Context { get; set; }
+        /// <summary>As set; the current HttpContext when none was.</summary>
+        internal HttpContextBase Context
+        {
+            get { return context ?? (HttpContext.Current != null ? new HttpContextWrapper(HttpContext.Current) : null); }
+            set { context = value; }
+        }
 
         public int Count
         {
             get { return StaticBundles.Count + DynamicBundles.Count; }
         }
 
+        /// <summary>Filters the files IncludeDirectory and dynamic folder bundles find.</summary>
         public IgnoreList DirectoryFilter { get; private set; }
 
         internal Dictionary<string, DynamicFolderBundle> DynamicBundles { get; private set; }
@@ -40,64 +57,138 @@ namespace System.Web.Optimization
 
         public bool UseCdn { get; set; }
 
+        /// <summary>Adds the bundle, or replaces the one of the same path.</summary>
         public void Add(Bundle bundle)
         {
-            throw new NotImplementedException();
+            DynamicFolderBundle dynamicBundle = bundle as DynamicFolderBundle;
+            Bundle old;
+            if (dynamicBundle != null)
+            {
+                DynamicFolderBundle oldDynamic;
+                DynamicBundles.TryGetValue(bundle.Path, out oldDynamic);
+                old = oldDynamic;
+                DynamicBundles[bundle.Path] = dynamicBundle;
+            }
+            else
+            {
+                StaticBundles.TryGetValue(bundle.Path, out old);
+                StaticBundles[bundle.Path] = bundle;
+            }
+            if (old != null && old != bundle)
+            {
+                old.InvalidateCacheEntries();
+            }
         }
 
+        /// <summary>Minified siblings when optimizing, debug siblings when not.</summary>
         public static void AddDefaultFileExtensionReplacements(FileExtensionReplacementList list)
         {
-            throw new NotImplementedException();
+            list.Add("min", OptimizationMode.WhenEnabled);
+            list.Add("debug", OptimizationMode.WhenDisabled);
         }
 
+        /// <summary>Style resets before other style sheets; jQuery before its plugins.</summary>
         public static void AddDefaultFileOrderings(IList<BundleFileSetOrdering> list)
         {
-            throw new NotImplementedException();
+            BundleFileSetOrdering css = new BundleFileSetOrdering("css");
+            css.Files.Add("reset.css");
+            css.Files.Add("normalize.css");
+            list.Add(css);
+            BundleFileSetOrdering jquery = new BundleFileSetOrdering("jquery");
+            jquery.Files.Add("jquery.js");
+            jquery.Files.Add("jquery-ui.js");
+            list.Add(jquery);
         }
 
+        /// <summary>Editor-only files always; debug builds when optimizing.</summary>
         public static void AddDefaultIgnorePatterns(IgnoreList ignoreList)
         {
-            throw new NotImplementedException();
+            ignoreList.Ignore("*.intellisense.js");
+            ignoreList.Ignore("*-vsdoc.js");
+            ignoreList.Ignore("*.debug.js", OptimizationMode.WhenEnabled);
         }
 
         public void Clear()
         {
-            throw new NotImplementedException();
+            foreach (Bundle bundle in StaticBundles.Values.Concat(DynamicBundles.Values))
+            {
+                bundle.InvalidateCacheEntries();
+            }
+            StaticBundles.Clear();
+            DynamicBundles.Clear();
         }
 
+        /// <summary>
+        /// The bundle registered for the path (app-relative or absolute); else the dynamic bundle named by its last segment;
+        /// else null.
+        /// </summary>
         public Bundle GetBundleFor(string bundleVirtualPath)
         {
-            throw new NotImplementedException();
+            string path = VirtualPathUtility.ToAppRelative(bundleVirtualPath, HttpRuntime.AppDomainAppVirtualPath ?? "/");
+            Bundle bundle;
+            if (StaticBundles.TryGetValue(path, out bundle))
+            {
+                return bundle;
+            }
+            DynamicFolderBundle dynamicBundle;
+            if (DynamicBundles.TryGetValue(path.Substring(path.LastIndexOf('/') + 1), out dynamicBundle))
+            {
+                return dynamicBundle;
+            }
+            return null;
         }
 
         protected virtual IEnumerator<Bundle> GetEnumerator()
         {
-            throw new NotImplementedException();
+            return StaticBundles.Values.Concat(DynamicBundles.Values).GetEnumerator();
         }
 
         public ReadOnlyCollection<Bundle> GetRegisteredBundles()
         {
-            throw new NotImplementedException();
+            return new ReadOnlyCollection<Bundle>(new List<Bundle>(this));
         }
 
         public bool Remove(Bundle bundle)
         {
-            throw new NotImplementedException();
+            bool removed = bundle is DynamicFolderBundle
+                ? DynamicBundles.Remove(bundle.Path)
+                : StaticBundles.Remove(bundle.Path);
+            if (removed)
+            {
+                bundle.InvalidateCacheEntries();
+            }
+            return removed;
         }
 
+        /// <summary>Removes every bundle and puts the lists back to their defaults.</summary>
         public void ResetAll()
         {
-            throw new NotImplementedException();
+            Clear();
+            UseCdn = false;
+            FileSetOrderList.Clear();
+            IgnoreList.Clear();
+            DirectoryFilter.Clear();
+            FileExtensionReplacementList.Clear();
+            AddDefaultFileOrderings(FileSetOrderList);
+            AddDefaultIgnorePatterns(IgnoreList);
+            AddDefaultIgnorePatterns(DirectoryFilter);
+            AddDefaultFileExtensionReplacements(FileExtensionReplacementList);
         }
 
         public string ResolveBundleUrl(string bundleVirtualPath)
         {
-            throw new NotImplementedException();
+            return ResolveBundleUrl(bundleVirtualPath, true);
         }
 
+        /// <summary>The URL of the bundle for the path, with its content hash when asked; null when the path is no bundle.</summary>
         public string ResolveBundleUrl(string bundleVirtualPath, bool includeContentHash)
         {
-            throw new NotImplementedException();
+            Bundle bundle = GetBundleFor(bundleVirtualPath);
+            if (bundle == null)
+            {
+                return null;
+            }
+            return bundle.GetBundleUrl(new BundleContext(Context, this, bundleVirtualPath), includeContentHash);
         }
 
         IEnumerator<Bundle> IEnumerable<Bundle>.GetEnumerator()

@@ -5,11 +5,19 @@ namespace System.Web.Optimization
     using System;
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Web.Hosting;
     using System.Xml;
 
+    /// <summary>
+    /// The bundles of a manifest file such as
+    /// <![CDATA[<bundles><styleBundle path="~/c" cdnPath="..."><include path="~/a.css"/></styleBundle><scriptBundle ...>...</scriptBundle></bundles>]]>,
+    /// each element with the attributes path, cdnPath and cdnFallbackExpression.
+    /// </summary>
     public class BundleManifest
     {
+        private const string manifestPath = "~/bundle.config";
+
         internal BundleManifest()
         {
             StyleBundles = new List<BundleDefinition>();
@@ -18,7 +26,7 @@ namespace System.Web.Optimization
 
         public static string BundleManifestPath
         {
-            get { throw new NotImplementedException(); }
+            get { return manifestPath; }
         }
 
         public IList<BundleDefinition> ScriptBundles { get; internal set; }
@@ -27,32 +35,77 @@ namespace System.Web.Optimization
 
         internal static XmlDocument GetXmlDocument(Stream bundleStream)
         {
-            throw new NotImplementedException();
+            XmlDocument document = new XmlDocument();
+            document.Load(bundleStream);
+            return document;
         }
 
         internal static BundleDefinition ReadBundle(XmlElement element)
         {
-            throw new NotImplementedException();
+            BundleDefinition definition = new BundleDefinition();
+            definition.Path = element.GetAttribute("path");
+            definition.CdnPath = element.HasAttribute("cdnPath") ? element.GetAttribute("cdnPath") : null;
+            definition.CdnFallbackExpression = element.HasAttribute("cdnFallbackExpression") ? element.GetAttribute("cdnFallbackExpression") : null;
+            foreach (XmlElement include in element.ChildNodes.OfType<XmlElement>())
+            {
+                if (include.LocalName == "include")
+                {
+                    definition.Includes.Add(include.GetAttribute("path"));
+                }
+            }
+            return definition;
         }
 
+        /// <summary>The manifest at BundleManifestPath in BundleTable's VirtualPathProvider; null when there is none.</summary>
         public static BundleManifest ReadBundleManifest()
         {
-            throw new NotImplementedException();
+            return ReadBundleManifest(BundleTable.VirtualPathProvider);
         }
 
         public static BundleManifest ReadBundleManifest(Stream bundleStream)
         {
-            throw new NotImplementedException();
+            BundleManifest manifest = new BundleManifest();
+            foreach (XmlElement element in GetXmlDocument(bundleStream).DocumentElement.ChildNodes.OfType<XmlElement>())
+            {
+                if (element.LocalName == "styleBundle")
+                {
+                    manifest.StyleBundles.Add(ReadBundle(element));
+                }
+                else if (element.LocalName == "scriptBundle")
+                {
+                    manifest.ScriptBundles.Add(ReadBundle(element));
+                }
+            }
+            return manifest;
         }
 
         internal static BundleManifest ReadBundleManifest(VirtualPathProvider vpp)
         {
-            throw new NotImplementedException();
+            if (vpp == null || !vpp.FileExists(BundleManifestPath))
+            {
+                return null;
+            }
+            using (Stream stream = vpp.GetFile(BundleManifestPath).Open())
+            {
+                return ReadBundleManifest(stream);
+            }
         }
 
+        /// <summary>Adds a StyleBundle or ScriptBundle to the collection for each definition.</summary>
         internal void Register(BundleCollection bundles)
         {
-            throw new NotImplementedException();
+            foreach (BundleDefinition definition in StyleBundles)
+            {
+                Bundle bundle = new StyleBundle(definition.Path, definition.CdnPath);
+                bundle.CdnFallbackExpression = definition.CdnFallbackExpression;
+                bundles.Add(bundle.Include(definition.Includes.ToArray()));
+            }
+            foreach (BundleDefinition definition in ScriptBundles)
+            {
+                Bundle bundle = new ScriptBundle(definition.Path, definition.CdnPath);
+                bundle.CdnFallbackExpression = definition.CdnFallbackExpression;
+                bundles.Add(bundle.Include(definition.Includes.ToArray()));
+            }
         }
     }
 }

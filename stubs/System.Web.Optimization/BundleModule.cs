@@ -4,6 +4,7 @@ namespace System.Web.Optimization
     using System;
     using System.Web;
 
+    /// <summary>Serves the requests for a bundle's path with that bundle's response.</summary>
     public class BundleModule : IHttpModule
     {
         public BundleModule()
@@ -12,17 +13,27 @@ namespace System.Web.Optimization
 
         protected virtual void Dispose()
         {
-            throw new NotImplementedException();
         }
 
         protected virtual void Init(HttpApplication application)
         {
-            throw new NotImplementedException();
+            application.PostResolveRequestCache += OnApplicationPostResolveRequestCache;
         }
 
+        /// <summary>When the request's app-relative path is a bundle of BundleTable.Bundles, writes that bundle and ends the request.</summary>
         internal void OnApplicationPostResolveRequestCache(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            HttpApplication application = (HttpApplication)sender;
+            HttpContextBase context = new HttpContextWrapper(application.Context);
+            string bundleVirtualPath = context.Request.AppRelativeCurrentExecutionFilePath;
+            BundleCollection bundles = BundleTable.Bundles;
+            Bundle bundle = bundles.GetBundleFor(bundleVirtualPath);
+            if (bundle == null)
+            {
+                return;
+            }
+            bundle.ProcessRequest(new BundleContext(context, bundles, bundleVirtualPath));
+            application.CompleteRequest();
         }
 
         void IHttpModule.Dispose()

@@ -40,7 +40,7 @@ namespace System.Web.Optimization
             set { virtualPathProvider = value; }
         }
 
-        /// <summary>Once per application: registers the bundles of the bundle manifest, when there is a file system to read it from.</summary>
+        /// <summary>Once per application: registers the bundles of the bundle manifest, when there is one.</summary>
         internal static void EnsureBundleSetup()
         {
             lock (setupLock)
@@ -50,13 +50,10 @@ namespace System.Web.Optimization
                     return;
                 }
                 setupDone = true;
-                if (VirtualPathProvider != null)
+                BundleManifest manifest = BundleManifest.ReadBundleManifest();
+                if (manifest != null)
                 {
-                    BundleManifest manifest = BundleManifest.ReadBundleManifest();
-                    if (manifest != null)
-                    {
-                        manifest.Register(instance);
-                    }
+                    manifest.Register(instance);
                 }
             }
         }

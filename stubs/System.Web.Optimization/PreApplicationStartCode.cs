@@ -2,12 +2,14 @@
 namespace System.Web.Optimization
 {
     using System;
+    using System.Web;
 
     public static class PreApplicationStartCode
     {
+        /// <summary>Registers BundleModule with the application (HttpApplication.RegisterModule, before the application starts).</summary>
         public static void Start()
         {
-            throw new NotImplementedException();
+            HttpApplication.RegisterModule(typeof(BundleModule));
         }
     }
 }

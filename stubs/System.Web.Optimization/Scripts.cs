@@ -2,18 +2,28 @@
 namespace System.Web.Optimization
 {
     using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.Text;
     using System.Web;
 
+    /// <summary>Script tags for bundles and files.</summary>
     public static class Scripts
     {
         private static string defaultTagFormat;
+        private static HttpContextBase context;
 
         static Scripts()
         {
             defaultTagFormat = "<script src=\"{0}\"></script>";
         }
 
-        internal static HttpContextBase Context { get; set; }
+        /// <summary>As set; the current HttpContext when not set.</summary>
+        internal static HttpContextBase Context
+        {
+            get { return context ?? (HttpContext.Current != null ? new HttpContextWrapper(HttpContext.Current) : null); }
+            set { context = value; }
+        }
 
         public static string DefaultTagFormat
         {
@@ -23,17 +33,51 @@ namespace System.Web.Optimization
 
         public static IHtmlString Render(params string[] paths)
         {
-            throw new NotImplementedException();
+            return RenderFormat(DefaultTagFormat, paths);
         }
 
+        /// <summary>
+        /// A tag for each path: a bundle's URL when optimizations are on, each of its files when off; a path that is no bundle
+        /// as it is, app-relative ones made absolute.
+        /// </summary>
         public static IHtmlString RenderFormat(string tagFormat, params string[] paths)
         {
-            throw new NotImplementedException();
+            HttpContextBase httpContext = Context;
+            string applicationPath = httpContext != null ? httpContext.Request.ApplicationPath : HttpRuntime.AppDomainAppVirtualPath ?? "/";
+            IBundleResolver resolver = BundleResolver.Current;
+            StringBuilder tags = new StringBuilder();
+            foreach (string path in paths)
+            {
+                IEnumerable<string> urls;
+                if (!resolver.IsBundleVirtualPath(path))
+                {
+                    urls = new[] { path };
+                }
+                else if (BundleTable.EnableOptimizations)
+                {
+                    urls = new[] { resolver.GetBundleUrl(path) };
+                }
+                else
+                {
+                    urls = resolver.GetBundleContents(path);
+                }
+                foreach (string url in urls)
+                {
+                    string resolved = url.StartsWith("~") ? VirtualPathUtility.ToAbsolute(url, applicationPath) : url;
+                    tags.AppendLine(string.Format(CultureInfo.InvariantCulture, tagFormat, resolved));
+                }
+            }
+            return new HtmlString(tags.ToString());
         }
 
+        /// <summary>The bundle's URL for a bundle's path; otherwise the path, app-relative ones made absolute.</summary>
         public static IHtmlString Url(string virtualPath)
         {
-            throw new NotImplementedException();
+            HttpContextBase httpContext = Context;
+            string applicationPath = httpContext != null ? httpContext.Request.ApplicationPath : HttpRuntime.AppDomainAppVirtualPath ?? "/";
+            IBundleResolver resolver = BundleResolver.Current;
+            string url = resolver.IsBundleVirtualPath(virtualPath) ? resolver.GetBundleUrl(virtualPath) : virtualPath;
+            return new HtmlString(url.StartsWith("~") ? VirtualPathUtility.ToAbsolute(url, applicationPath) : url);
         }
     }
 }

@@ -1,0 +1,2 @@
+// Shims and the stub behaviour default are process-wide, so the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
