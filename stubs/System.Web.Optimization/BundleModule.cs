@@ -25,7 +25,7 @@ namespace System.Web.Optimization
         {
             HttpApplication application = (HttpApplication)sender;
             HttpContextBase context = new HttpContextWrapper(application.Context);
-            string bundleVirtualPath = context.Request.AppRelativeCurrentExecutionFilePath;
+            string bundleVirtualPath = context.Request.AppRelativeCurrentExecutionFilePath + context.Request.PathInfo;
             BundleCollection bundles = BundleTable.Bundles;
             Bundle bundle = bundles.GetBundleFor(bundleVirtualPath);
             if (bundle == null)

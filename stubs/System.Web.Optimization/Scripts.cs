@@ -38,7 +38,7 @@ namespace System.Web.Optimization
 
         /// <summary>
         /// A tag for each path: a bundle's URL when optimizations are on, each of its files when off; a path that is no bundle
-        /// as it is, app-relative ones made absolute.
+        /// as it is (only app-relative paths can be bundles), app-relative ones made absolute.
         /// </summary>
         public static IHtmlString RenderFormat(string tagFormat, params string[] paths)
         {
@@ -49,7 +49,7 @@ namespace System.Web.Optimization
             foreach (string path in paths)
             {
                 IEnumerable<string> urls;
-                if (!resolver.IsBundleVirtualPath(path))
+                if (!path.StartsWith("~/") || !resolver.IsBundleVirtualPath(path))
                 {
                     urls = new[] { path };
                 }
@@ -76,7 +76,7 @@ namespace System.Web.Optimization
             HttpContextBase httpContext = Context;
             string applicationPath = httpContext != null ? httpContext.Request.ApplicationPath : HttpRuntime.AppDomainAppVirtualPath ?? "/";
             IBundleResolver resolver = BundleResolver.Current;
-            string url = resolver.IsBundleVirtualPath(virtualPath) ? resolver.GetBundleUrl(virtualPath) : virtualPath;
+            string url = virtualPath.StartsWith("~/") && resolver.IsBundleVirtualPath(virtualPath) ? resolver.GetBundleUrl(virtualPath) : virtualPath;
             return new HtmlString(url.StartsWith("~") ? VirtualPathUtility.ToAbsolute(url, applicationPath) : url);
         }
     }
