@@ -42,13 +42,18 @@ namespace System.Web.Optimization.Fakes.Tests
         public void StaticShimReachesTheCodeThatReadsIt()
         {
             BundleCollection bundles = new BundleCollection();
+            BundleTable.VirtualPathProvider = new MemoryPathProvider("~/a.js", "alert(1);");
+            Bundle bundle = new Bundle("~/b").Include("~/a.js");
+            BundleContext context = new BundleContext(null, bundles, "~/b") { EnableInstrumentation = true };
             using (ShimsContext.Create())
             {
                 ShimBundleTable.BundlesGet = () => bundles;
                 ShimStyles.RenderStringArray = paths => new HtmlString(string.Join(",", paths));
+                ShimDefaultBundleBuilder.GetBoundaryIdentifierBundle = b => "boundary-of-" + b.Path;
 
                 Assert.Same(bundles, BundleTable.Bundles);
                 Assert.Equal("~/a.css,~/b.css", Styles.Render("~/a.css", "~/b.css").ToHtmlString());
+                Assert.Contains("boundary-of-~/b", new DefaultBundleBuilder().BuildBundleContent(bundle, context, bundle.EnumerateFiles(context)));
             }
         }
 

@@ -1,0 +1,74 @@
+using System.IO;
+using System.Linq;
+using Microsoft.QualityTools.Testing.Fakes;
+using Xunit;
+
+namespace System.Web.Optimization.Fakes.Tests
+{
+    /// <summary>The manifest, the optimizer and the tag helpers, reached through stubs and BehaveAsCurrent.</summary>
+    public class OptimizerTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), "swo-fakes-" + Guid.NewGuid().ToString("N"));
+
+        public OptimizerTests()
+        {
+            Directory.CreateDirectory(Path.Combine(root, "js"));
+            File.WriteAllText(Path.Combine(root, "js", "a.js"), "var first = 1;");
+            File.WriteAllText(Path.Combine(root, "js", "b.js"), "var second = 2;");
+            File.WriteAllText(Path.Combine(root, "bundle.config"),
+                "<bundles><scriptBundle path=\"~/bundles/site\"><include path=\"~/js/a.js\"/><include path=\"~/js/b.js\"/></scriptBundle></bundles>");
+        }
+
+        public void Dispose() => Directory.Delete(root, true);
+
+        [Fact]
+        public void BuildsTheBundlesOfTheManifestAndTheSetupMethod()
+        {
+            StubOptimizationSettings settings = new StubOptimizationSettings
+            {
+                ApplicationPath = root,
+                BundleManifestPath = "bundle.config",
+                BundleSetupMethod = bundles => bundles.Add(new Bundle("~/bundles/plain").Include("~/js/b.js"))
+            };
+            using (ShimsContext.Create())
+            {
+                ShimOptimizer.BehaveAsCurrent();
+                ShimBundleManifest.BehaveAsCurrent();
+
+                Assert.Equal("var first=1,second=2", Optimizer.BuildBundle("~/bundles/site", settings).Content);
+                Assert.Equal("var second = 2;", Optimizer.BuildBundle("~/bundles/plain", settings).Content);
+                Assert.Null(Optimizer.BuildBundle("~/bundles/none", settings));
+            }
+        }
+
+        [Fact]
+        public void TagsNameTheBundleWhenOptimizingAndItsFilesWhenNot()
+        {
+            BundleCollection bundles = new BundleCollection();
+            BundleTable.VirtualPathProvider = new MemoryPathProvider("~/js/a.js", "a", "~/js/b.js", "b", "~/css/c.css", "c");
+            bundles.Add(new StubScriptBundle("~/bundles/js") { CallBase = true }.Include("~/js/a.js", "~/js/b.js"));
+            bundles.Add(new StubStyleBundle("~/bundles/css") { CallBase = true }.Include("~/css/c.css"));
+            bool optimizing = BundleTable.EnableOptimizations;
+            using (ShimsContext.Create())
+            {
+                ShimBundleTable.BundlesGet = () => bundles;
+                try
+                {
+                    BundleTable.EnableOptimizations = false;
+                    Assert.Equal("<script src=\"/js/a.js\"></script>|<script src=\"/js/b.js\"></script>|<script src=\"/other.js\"></script>",
+                        string.Join("|", Lines(Scripts.Render("~/bundles/js", "~/other.js"))));
+
+                    BundleTable.EnableOptimizations = true;
+                    Assert.StartsWith("<link href=\"/bundles/css?v=", Lines(Styles.Render("~/bundles/css")).Single());
+                    Assert.Equal("[/bundles/css?v=", Lines(Styles.RenderFormat("[{0}", "~/bundles/css")).Single().Substring(0, 16));
+                }
+                finally
+                {
+                    BundleTable.EnableOptimizations = optimizing;
+                }
+            }
+        }
+
+        private static string[] Lines(IHtmlString html) => html.ToHtmlString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+    }
+}
