@@ -1,11 +1,13 @@
 using System.IO;
 using System.Linq;
+using System.Web.Hosting;
 using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Xunit;
 
 namespace System.Web.Optimization.Fakes.Tests
 {
-    /// <summary>The manifest, the optimizer and the tag helpers, reached through stubs and BehaveAsCurrent.</summary>
+    /// <summary>The manifest, the optimizer, the tag helpers and the module, reached through stubs and BehaveAsCurrent.</summary>
     public class OptimizerTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "swo-fakes-" + Guid.NewGuid().ToString("N"));
@@ -67,6 +69,32 @@ namespace System.Web.Optimization.Fakes.Tests
                     BundleTable.EnableOptimizations = optimizing;
                 }
             }
+        }
+
+        [Fact]
+        public void ModuleServesARequestForABundlePath()
+        {
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            AppDomain.CurrentDomain.SetData(".appPath", root);
+            StringWriter output = new StringWriter();
+            HttpContext request = new HttpContext(new SimpleWorkerRequest("/", root, "bundles/js", "", output));
+            HttpApplication application = new HttpApplication();
+            BundleCollection bundles = new BundleCollection();
+            BundleTable.VirtualPathProvider = new MemoryPathProvider("~/js/a.js", "var first = 1;");
+            bundles.Add(new Bundle("~/bundles/js").Include("~/js/a.js"));
+            EventHandler hooked = null;
+            using (ShimsContext.Create())
+            {
+                ShimBundleTable.BundlesGet = () => bundles;
+                ShimRuntime.SetShimPublicInstance(new FakesDelegates.Func<HttpApplication, HttpContext>(app => request), typeof(HttpApplication), application, "get_Context", typeof(HttpContext));
+                ShimRuntime.SetShimPublicInstance(new FakesDelegates.Action<HttpApplication, EventHandler>((app, handler) => hooked += handler), typeof(HttpApplication), application, "add_PostResolveRequestCache", typeof(void), typeof(EventHandler));
+
+                ((IHttpModule)new StubBundleModule { CallBase = true }).Init(application);
+                hooked(application, EventArgs.Empty);
+                request.Response.Flush();
+            }
+
+            Assert.Equal("var first = 1;", output.ToString());
         }
 
         private static string[] Lines(IHtmlString html) => html.ToHtmlString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);

@@ -2,9 +2,6 @@
 namespace System.Web.Optimization
 {
     using System;
-    using System.Collections.Generic;
-    using System.Globalization;
-    using System.Text;
     using System.Web;
 
     /// <summary>Script tags for bundles and files.</summary>
@@ -42,42 +39,13 @@ namespace System.Web.Optimization
         /// </summary>
         public static IHtmlString RenderFormat(string tagFormat, params string[] paths)
         {
-            HttpContextBase httpContext = Context;
-            string applicationPath = httpContext != null ? httpContext.Request.ApplicationPath : HttpRuntime.AppDomainAppVirtualPath ?? "/";
-            IBundleResolver resolver = BundleResolver.Current;
-            StringBuilder tags = new StringBuilder();
-            foreach (string path in paths)
-            {
-                IEnumerable<string> urls;
-                if (!path.StartsWith("~/") || !resolver.IsBundleVirtualPath(path))
-                {
-                    urls = new[] { path };
-                }
-                else if (BundleTable.EnableOptimizations)
-                {
-                    urls = new[] { resolver.GetBundleUrl(path) };
-                }
-                else
-                {
-                    urls = resolver.GetBundleContents(path);
-                }
-                foreach (string url in urls)
-                {
-                    string resolved = url.StartsWith("~") ? VirtualPathUtility.ToAbsolute(url, applicationPath) : url;
-                    tags.AppendLine(string.Format(CultureInfo.InvariantCulture, tagFormat, resolved));
-                }
-            }
-            return new HtmlString(tags.ToString());
+            return AssetTags.RenderFormat(Context, tagFormat, paths);
         }
 
         /// <summary>The bundle's URL for a bundle's path; otherwise the path, app-relative ones made absolute.</summary>
         public static IHtmlString Url(string virtualPath)
         {
-            HttpContextBase httpContext = Context;
-            string applicationPath = httpContext != null ? httpContext.Request.ApplicationPath : HttpRuntime.AppDomainAppVirtualPath ?? "/";
-            IBundleResolver resolver = BundleResolver.Current;
-            string url = virtualPath.StartsWith("~/") && resolver.IsBundleVirtualPath(virtualPath) ? resolver.GetBundleUrl(virtualPath) : virtualPath;
-            return new HtmlString(url.StartsWith("~") ? VirtualPathUtility.ToAbsolute(url, applicationPath) : url);
+            return AssetTags.Url(Context, virtualPath);
         }
     }
 }
