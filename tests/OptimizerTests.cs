@@ -62,7 +62,7 @@ namespace System.Web.Optimization.Fakes.Tests
 
                     BundleTable.EnableOptimizations = true;
                     Assert.StartsWith("<link href=\"/bundles/css?v=", Lines(Styles.Render("~/bundles/css")).Single());
-                    Assert.Equal("[/bundles/css?v=", Lines(Styles.RenderFormat("[{0}", "~/bundles/css")).Single().Substring(0, 16));
+                    Assert.StartsWith("[/bundles/css?v=", Lines(Styles.RenderFormat("[{0}", "~/bundles/css")).Single());
                 }
                 finally
                 {
