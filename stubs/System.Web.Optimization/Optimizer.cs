@@ -17,11 +17,7 @@ namespace System.Web.Optimization
             VirtualPathProvider vpp = new FileSystemVirtualPathProvider(settings.ApplicationPath);
             foreach (Bundle bundle in bundles.GetRegisteredBundles())
             {
-                BundleContext context = new BundleContext(null, bundles, bundle.Path);
-                context.VirtualPathProvider = vpp;
-                context.EnableOptimizations = true;
-                context.UseServerCache = false;
-                bundle.GenerateBundleResponse(context);
+                Build(bundles, bundle, bundle.Path, vpp);
             }
         }
 
@@ -34,8 +30,14 @@ namespace System.Web.Optimization
             {
                 return null;
             }
+            return Build(bundles, bundle, bundlePath, new FileSystemVirtualPathProvider(settings.ApplicationPath));
+        }
+
+        /// <summary>The bundle's optimized response, with its files from vpp and no server cache.</summary>
+        private static BundleResponse Build(BundleCollection bundles, Bundle bundle, string bundlePath, VirtualPathProvider vpp)
+        {
             BundleContext context = new BundleContext(null, bundles, bundlePath);
-            context.VirtualPathProvider = new FileSystemVirtualPathProvider(settings.ApplicationPath);
+            context.VirtualPathProvider = vpp;
             context.EnableOptimizations = true;
             context.UseServerCache = false;
             return bundle.GenerateBundleResponse(context);
