@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Web.Hosting;
 
@@ -25,12 +23,6 @@ namespace System.Web.Optimization.Fakes.Tests
 
         public override VirtualFile GetFile(string virtualPath) => new MemoryFile(virtualPath, Files[virtualPath]);
 
-        public override bool DirectoryExists(string virtualDir) => Files.Keys.Any(k => k.StartsWith(Folder(virtualDir), StringComparison.OrdinalIgnoreCase));
-
-        public override VirtualDirectory GetDirectory(string virtualDir) => new MemoryDirectory(this, Folder(virtualDir));
-
-        private static string Folder(string path) => path.TrimEnd('/') + "/";
-
         private class MemoryFile : VirtualFile
         {
             private readonly string text;
@@ -41,26 +33,6 @@ namespace System.Web.Optimization.Fakes.Tests
             }
 
             public override Stream Open() => new MemoryStream(Encoding.UTF8.GetBytes(text));
-        }
-
-        private class MemoryDirectory : VirtualDirectory
-        {
-            private readonly MemoryPathProvider provider;
-
-            public MemoryDirectory(MemoryPathProvider provider, string virtualPath) : base(virtualPath)
-            {
-                this.provider = provider;
-            }
-
-            private IEnumerable<string> Below => provider.Files.Keys.Where(k => k.StartsWith(VirtualPath, StringComparison.OrdinalIgnoreCase));
-
-            public override IEnumerable Files => Below.Where(k => k.IndexOf('/', VirtualPath.Length) < 0).Select(provider.GetFile).ToList();
-
-            public override IEnumerable Directories => Below.Where(k => k.IndexOf('/', VirtualPath.Length) >= 0)
-                .Select(k => k.Substring(0, k.IndexOf('/', VirtualPath.Length) + 1)).Distinct()
-                .Select(d => new MemoryDirectory(provider, d)).ToList();
-
-            public override IEnumerable Children => Files.Cast<object>().Concat(Directories.Cast<object>()).ToList();
         }
     }
 
