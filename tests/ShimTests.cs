@@ -84,6 +84,8 @@ namespace System.Web.Optimization.Fakes.Tests
                 new ShimBundle(bundle) { PathGet = () => "~/kept" };
                 Assert.Throws<NotImplementedException>(() => bundle.CdnPath);
                 Assert.Equal("~/kept", bundle.Path);
+                ShimJsMinify.BehaveAsNotImplemented();
+                Assert.Throws<NotImplementedException>(() => new JsMinify());
 
                 ShimBundle.BehaveAsCurrent();
                 Assert.Null(bundle.CdnPath);

@@ -32,7 +32,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             }
         }
 
-        /// <summary>Gives the methods declared on type the behavior, replacing the one set before, until the ShimsContext is disposed.</summary>
+        /// <summary>Gives the methods and instance constructors declared on type the behavior, replacing the one set before, until the ShimsContext is disposed.</summary>
         public static void AttachToType(Type type, IShimBehavior behavior)
         {
             ShimDetours.SetBehavior(type, behavior, behavior == notImplemented);

@@ -113,7 +113,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 if (throwsWhenUnshimmed)
                 {
                     BindingFlags declared = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-                    foreach (MethodInfo method in type.GetMethods(declared))
+                    foreach (MethodBase method in type.GetMethods(declared).Concat<MethodBase>(type.GetConstructors(declared & ~BindingFlags.Static)))
                     {
                         if (!method.ContainsGenericParameters && method.GetMethodBody() != null)
                         {
