@@ -71,22 +71,22 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action<CssMinify> Constructor
         {
-            [ShimMethodAttribute(".ctor", (Int32)20)]
+            [ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // A null instance argument means the constructor shim covers every new CssMinify.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CssMinify), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(CssMinify), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
         public FakesDelegates.Action<BundleContext, BundleResponse> ProcessBundleContextBundleResponse
         {
-            [ShimMethodAttribute("Process", (Int32)20)]
+            [ShimMethodAttribute("Process", 20)]
             set
             {
                 // Uncurrify turns the two-argument delegate into one taking the instance first, so
                 // it fits the runtime's per-instance slot.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<CssMinify, BundleContext, BundleResponse>())), typeof(CssMinify), base.Instance, "Process", typeof(void), new Type[2] 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CssMinify, BundleContext, BundleResponse>(), typeof(CssMinify), base.Instance, "Process", typeof(void), new Type[2] 
                     {
                         typeof(BundleContext), 
                         typeof(BundleResponse)});
@@ -95,12 +95,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethodAttribute(".cctor", (Int32)40)]
+            [ShimMethodAttribute(".cctor", 40)]
             set
             {
                 // Replaces the type initializer, so static fields may stay unset if the delegate
                 // does nothing.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(CssMinify), ".cctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(CssMinify), ".cctor", typeof(void), new Type[0]);
             }
         }
         
@@ -112,12 +112,12 @@ namespace System.Web.Optimization.Fakes
 
             public static FakesDelegates.Action<CssMinify, BundleContext, BundleResponse> ProcessBundleContextBundleResponse
             {
-                [ShimMethodAttribute("Process", (Int32)20)]
+                [ShimMethodAttribute("Process", 20)]
                 set
                 {
                     // Null instance: affects Process on all CssMinify objects, unlike the
                     // per-instance property above.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CssMinify), null, "Process", typeof(void), new Type[2] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CssMinify), null, "Process", typeof(void), new Type[2] 
                         {
                             typeof(BundleContext), 
                             typeof(BundleResponse)});

@@ -66,24 +66,24 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action<CssRewriteUrlTransform> Constructor
         {
-            [ShimMethodAttribute(".ctor", (Int32)20)]
+            [ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // Shims the parameterless constructor for every instance, since no instance is
                 // passed.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CssRewriteUrlTransform), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(CssRewriteUrlTransform), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
         public static FakesDelegates.Func<string, string, string> ConvertUrlsToAbsoluteStringString
         {
-            [ShimMethodAttribute("ConvertUrlsToAbsolute", (Int32)40)]
+            [ShimMethodAttribute("ConvertUrlsToAbsolute", 40)]
             set
             {
                 // Non-public static helper taking two strings and returning a string; the runtime
                 // matches it by name and exact parameter types, so the Type array must keep this
                 // order.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(CssRewriteUrlTransform), "ConvertUrlsToAbsolute", typeof(string), new Type[2] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(CssRewriteUrlTransform), "ConvertUrlsToAbsolute", typeof(string), new Type[2] 
                     {
                         typeof(string), 
                         typeof(string)});
@@ -92,12 +92,12 @@ namespace System.Web.Optimization.Fakes
         
         public FakesDelegates.Func<string, string, string> ProcessStringString
         {
-            [ShimMethodAttribute("Process", (Int32)20)]
+            [ShimMethodAttribute("Process", 20)]
             set
             {
                 // Per-instance detour; calls on other CssRewriteUrlTransform objects keep their
                 // behaviour.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<CssRewriteUrlTransform, string, string, string>())), typeof(CssRewriteUrlTransform), base.Instance, "Process", typeof(string), new Type[2] 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<CssRewriteUrlTransform, string, string, string>(), typeof(CssRewriteUrlTransform), base.Instance, "Process", typeof(string), new Type[2] 
                     {
                         typeof(string), 
                         typeof(string)});
@@ -106,12 +106,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<string, string, string> RebaseUrlToAbsoluteStringString
         {
-            [ShimMethodAttribute("RebaseUrlToAbsolute", (Int32)40)]
+            [ShimMethodAttribute("RebaseUrlToAbsolute", 40)]
             set
             {
                 // Like ConvertUrlsToAbsolute, the runtime finds this non-public static helper by
                 // name plus parameter list.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(CssRewriteUrlTransform), "RebaseUrlToAbsolute", typeof(string), new Type[2] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(CssRewriteUrlTransform), "RebaseUrlToAbsolute", typeof(string), new Type[2] 
                     {
                         typeof(string), 
                         typeof(string)});
@@ -126,11 +126,11 @@ namespace System.Web.Optimization.Fakes
 
             public static FakesDelegates.Func<CssRewriteUrlTransform, string, string, string> ProcessStringString
             {
-                [ShimMethodAttribute("Process", (Int32)20)]
+                [ShimMethodAttribute("Process", 20)]
                 set
                 {
                     // Null instance: Process is replaced for every CssRewriteUrlTransform.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CssRewriteUrlTransform), null, "Process", typeof(string), new Type[2] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CssRewriteUrlTransform), null, "Process", typeof(string), new Type[2] 
                         {
                             typeof(string), 
                             typeof(string)});

@@ -68,12 +68,12 @@ namespace System.Web.Optimization.Fakes
         
         public FakesDelegates.Func<Bundle, BundleContext, IEnumerable<BundleFile>, string> BuildBundleContentBundleBundleContextIEnumerableOfBundleFile
         {
-            [ShimMethodAttribute("BuildBundleContent", (Int32)20)]
+            [ShimMethodAttribute("BuildBundleContent", 20)]
             set
             {
                 // The three-item Type array must match BuildBundleContent's signature in order, or
                 // the runtime cannot find the method.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<DefaultBundleBuilder, Bundle, BundleContext, IEnumerable<BundleFile>, string>())), typeof(DefaultBundleBuilder), base.Instance, "BuildBundleContent", typeof(string), new Type[3] 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DefaultBundleBuilder, Bundle, BundleContext, IEnumerable<BundleFile>, string>(), typeof(DefaultBundleBuilder), base.Instance, "BuildBundleContent", typeof(string), new Type[3] 
                     {
                         typeof(Bundle), 
                         typeof(BundleContext), 
@@ -83,21 +83,21 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action<DefaultBundleBuilder> Constructor
         {
-            [ShimMethodAttribute(".ctor", (Int32)20)]
+            [ShimMethodAttribute(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(DefaultBundleBuilder), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(DefaultBundleBuilder), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
         public static FakesDelegates.Func<string, string, string> ConvertToAppRelativePathStringString
         {
-            [ShimMethodAttribute("ConvertToAppRelativePath", (Int32)40)]
+            [ShimMethodAttribute("ConvertToAppRelativePath", 40)]
             set
             {
                 // Replacing this static helper affects every builder, not only the wrapped
                 // instance.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "ConvertToAppRelativePath", typeof(string), new Type[2] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "ConvertToAppRelativePath", typeof(string), new Type[2] 
                     {
                         typeof(string), 
                         typeof(string)});
@@ -106,10 +106,10 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<string, string> GenerateBundlePreambleString
         {
-            [ShimMethodAttribute("GenerateBundlePreamble", (Int32)40)]
+            [ShimMethodAttribute("GenerateBundlePreamble", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "GenerateBundlePreamble", typeof(string), new Type[1] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "GenerateBundlePreamble", typeof(string), new Type[1] 
                     {
                         typeof(string)});
             }
@@ -117,12 +117,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<VirtualPathProvider, string> GetApplicationPathVirtualPathProvider
         {
-            [ShimMethodAttribute("GetApplicationPath", (Int32)40)]
+            [ShimMethodAttribute("GetApplicationPath", 40)]
             set
             {
                 // Lets a test supply the application path without a hosting environment behind the
                 // VirtualPathProvider.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "GetApplicationPath", typeof(string), new Type[1] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "GetApplicationPath", typeof(string), new Type[1] 
                     {
                         typeof(VirtualPathProvider)});
             }
@@ -130,12 +130,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<Bundle, string> GetBoundaryIdentifierBundle
         {
-            [ShimMethodAttribute("GetBoundaryIdentifier", (Int32)40)]
+            [ShimMethodAttribute("GetBoundaryIdentifier", 40)]
             set
             {
                 // Bundle is the only parameter; the delegate decides the returned identifier for
                 // any bundle.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "GetBoundaryIdentifier", typeof(string), new Type[1] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "GetBoundaryIdentifier", typeof(string), new Type[1] 
                     {
                         typeof(Bundle)});
             }
@@ -143,11 +143,11 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<BundleContext, VirtualFile, string, string> GetFileHeaderBundleContextVirtualFileString
         {
-            [ShimMethodAttribute("GetFileHeader", (Int32)40)]
+            [ShimMethodAttribute("GetFileHeader", 40)]
             set
             {
                 // Matched on BundleContext, VirtualFile and string, in that order.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "GetFileHeader", typeof(string), new Type[3] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "GetFileHeader", typeof(string), new Type[3] 
                     {
                         typeof(BundleContext), 
                         typeof(VirtualFile), 
@@ -157,12 +157,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<string, Dictionary<string, string>> GetInstrumentedBundlePreambleString
         {
-            [ShimMethodAttribute("GetInstrumentedBundlePreamble", (Int32)40)]
+            [ShimMethodAttribute("GetInstrumentedBundlePreamble", 40)]
             set
             {
                 // The delegate's return type must be Dictionary<string, string> to match the
                 // registered signature.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "GetInstrumentedBundlePreamble", typeof(Dictionary<string, string>), new Type[1] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "GetInstrumentedBundlePreamble", typeof(Dictionary<string, string>), new Type[1] 
                     {
                         typeof(string)});
             }
@@ -170,10 +170,10 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<string, string> GetInstrumentedFileHeaderFormatString
         {
-            [ShimMethodAttribute("GetInstrumentedFileHeaderFormat", (Int32)40)]
+            [ShimMethodAttribute("GetInstrumentedFileHeaderFormat", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), "GetInstrumentedFileHeaderFormat", typeof(string), new Type[1] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), "GetInstrumentedFileHeaderFormat", typeof(string), new Type[1] 
                     {
                         typeof(string)});
             }
@@ -181,12 +181,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethodAttribute(".cctor", (Int32)40)]
+            [ShimMethodAttribute(".cctor", 40)]
             set
             {
                 // Replaces the static constructor, which runs before any other member of the type
                 // is used.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleBuilder), ".cctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleBuilder), ".cctor", typeof(void), new Type[0]);
             }
         }
         
@@ -198,12 +198,12 @@ namespace System.Web.Optimization.Fakes
 
             public static FakesDelegates.Func<DefaultBundleBuilder, Bundle, BundleContext, IEnumerable<BundleFile>, string> BuildBundleContentBundleBundleContextIEnumerableOfBundleFile
             {
-                [ShimMethodAttribute("BuildBundleContent", (Int32)20)]
+                [ShimMethodAttribute("BuildBundleContent", 20)]
                 set
                 {
                     // Null instance: BuildBundleContent is replaced for all builders; the delegate
                     // gets the builder as its first argument.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(DefaultBundleBuilder), null, "BuildBundleContent", typeof(string), new Type[3] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DefaultBundleBuilder), null, "BuildBundleContent", typeof(string), new Type[3] 
                         {
                             typeof(Bundle), 
                             typeof(BundleContext), 

@@ -30,12 +30,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action<BundleFileSetOrdering, IEnumerable<BundleFile>, Dictionary<string, HashSet<BundleFile>>, HashSet<VirtualFile>, List<BundleFile>> AddOrderingFilesBundleFileSetOrderingIEnumerableOfBundleFileDictionaryOfStringHashSetOfBundleFileHashSetOfVirtualFileListOfBundleFile
         {
-            [ShimMethodAttribute("AddOrderingFiles", (Int32)40)]
+            [ShimMethodAttribute("AddOrderingFiles", 40)]
             set
             {
                 // The five Type entries must match AddOrderingFiles' parameters exactly, including
                 // the generic collection types.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleOrderer), "AddOrderingFiles", typeof(void), new Type[5] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleOrderer), "AddOrderingFiles", typeof(void), new Type[5] 
                     {
                         typeof(BundleFileSetOrdering), 
                         typeof(IEnumerable<BundleFile>), 
@@ -84,12 +84,12 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Func<IEnumerable<BundleFile>, Dictionary<string, HashSet<BundleFile>>> BuildFileMapIEnumerableOfBundleFile
         {
-            [ShimMethodAttribute("BuildFileMap", (Int32)40)]
+            [ShimMethodAttribute("BuildFileMap", 40)]
             set
             {
                 // Replacing BuildFileMap changes the map passed along for every orderer, since it
                 // is static.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleOrderer), "BuildFileMap", typeof(Dictionary<string, HashSet<BundleFile>>), new Type[1] 
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleOrderer), "BuildFileMap", typeof(Dictionary<string, HashSet<BundleFile>>), new Type[1] 
                     {
                         typeof(IEnumerable<BundleFile>)});
             }
@@ -97,22 +97,22 @@ namespace System.Web.Optimization.Fakes
         
         public static FakesDelegates.Action<DefaultBundleOrderer> Constructor
         {
-            [ShimMethodAttribute(".ctor", (Int32)20)]
+            [ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // No instance is passed, so every DefaultBundleOrderer construction is detoured.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(DefaultBundleOrderer), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(DefaultBundleOrderer), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
         public FakesDelegates.Func<BundleContext, IEnumerable<BundleFile>, IEnumerable<BundleFile>> OrderFilesBundleContextIEnumerableOfBundleFile
         {
-            [ShimMethodAttribute("OrderFiles", (Int32)20)]
+            [ShimMethodAttribute("OrderFiles", 20)]
             set
             {
                 // Per-instance OrderFiles; the delegate's result replaces the orderer's output for
                 // this object only.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<DefaultBundleOrderer, BundleContext, IEnumerable<BundleFile>, IEnumerable<BundleFile>>())), typeof(DefaultBundleOrderer), base.Instance, "OrderFiles", typeof(IEnumerable<BundleFile>), new Type[2] 
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DefaultBundleOrderer, BundleContext, IEnumerable<BundleFile>, IEnumerable<BundleFile>>(), typeof(DefaultBundleOrderer), base.Instance, "OrderFiles", typeof(IEnumerable<BundleFile>), new Type[2] 
                     {
                         typeof(BundleContext), 
                         typeof(IEnumerable<BundleFile>)});
@@ -121,11 +121,11 @@ namespace System.Web.Optimization.Fakes
 
         public static FakesDelegates.Action StaticConstructor
         {
-            [ShimMethodAttribute(".cctor", (Int32)40)]
+            [ShimMethodAttribute(".cctor", 40)]
             set
             {
                 // Replaces the type initializer of DefaultBundleOrderer.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(DefaultBundleOrderer), ".cctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(DefaultBundleOrderer), ".cctor", typeof(void), new Type[0]);
             }
         }
         
@@ -137,12 +137,12 @@ namespace System.Web.Optimization.Fakes
 
             public static FakesDelegates.Func<DefaultBundleOrderer, BundleContext, IEnumerable<BundleFile>, IEnumerable<BundleFile>> OrderFilesBundleContextIEnumerableOfBundleFile
             {
-                [ShimMethodAttribute("OrderFiles", (Int32)20)]
+                [ShimMethodAttribute("OrderFiles", 20)]
                 set
                 {
                     // Null instance: OrderFiles is replaced for all orderers, with the orderer
                     // passed as the first argument.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(DefaultBundleOrderer), null, "OrderFiles", typeof(IEnumerable<BundleFile>), new Type[2] 
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DefaultBundleOrderer), null, "OrderFiles", typeof(IEnumerable<BundleFile>), new Type[2] 
                         {
                             typeof(BundleContext), 
                             typeof(IEnumerable<BundleFile>)});

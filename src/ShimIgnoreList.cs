@@ -64,7 +64,7 @@ namespace System.Web.Optimization.Fakes
                 // Uncurrify turns the parameterless delegate into one that takes the instance as
                 // its first argument, the shape SetShimPublicInstance expects for an instance
                 // method.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<IgnoreList>())), typeof(IgnoreList), this.Instance, "Clear", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<IgnoreList>(), typeof(IgnoreList), this.Instance, "Clear", typeof(void));
             }
         }
 
@@ -75,7 +75,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // A null instance means the detour applies to every constructor call, so the
                 // delegate gets the new object as its argument.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(IgnoreList), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(IgnoreList), null, ".ctor", typeof(void));
             }
         }
 
@@ -87,7 +87,7 @@ namespace System.Web.Optimization.Fakes
                 // The parameter types passed here pick the FilterIgnoredFiles overload taking a
                 // BundleContext and a sequence of BundleFile; a wrong type list would match no
                 // method.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<IgnoreList, BundleContext, System.Collections.Generic.IEnumerable<BundleFile>, System.Collections.Generic.IEnumerable<BundleFile>>())), typeof(IgnoreList), this.Instance, "FilterIgnoredFiles", typeof(System.Collections.Generic.IEnumerable<BundleFile>), typeof(BundleContext), typeof(System.Collections.Generic.IEnumerable<BundleFile>));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<IgnoreList, BundleContext, System.Collections.Generic.IEnumerable<BundleFile>, System.Collections.Generic.IEnumerable<BundleFile>>(), typeof(IgnoreList), this.Instance, "FilterIgnoredFiles", typeof(System.Collections.Generic.IEnumerable<BundleFile>), typeof(BundleContext), typeof(System.Collections.Generic.IEnumerable<BundleFile>));
             }
         }
 
@@ -100,7 +100,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod("Ignore", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<IgnoreList, string>())), typeof(IgnoreList), this.Instance, "Ignore", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<IgnoreList, string>(), typeof(IgnoreList), this.Instance, "Ignore", typeof(void), typeof(string));
             }
         }
 
@@ -112,7 +112,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod("Ignore", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<IgnoreList, string, OptimizationMode>())), typeof(IgnoreList), this.Instance, "Ignore", typeof(void), typeof(string), typeof(System.Web.Optimization.OptimizationMode));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<IgnoreList, string, OptimizationMode>(), typeof(IgnoreList), this.Instance, "Ignore", typeof(void), typeof(string), typeof(System.Web.Optimization.OptimizationMode));
             }
         }
 
@@ -123,7 +123,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod("InitializeMatches", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<IgnoreList>())), typeof(IgnoreList), this.Instance, "InitializeMatches", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<IgnoreList>(), typeof(IgnoreList), this.Instance, "InitializeMatches", typeof(void));
             }
         }
 
@@ -132,7 +132,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod("ShouldIgnore", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<IgnoreList, BundleContext, string, bool>())), typeof(IgnoreList), this.Instance, "ShouldIgnore", typeof(bool), typeof(BundleContext), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<IgnoreList, BundleContext, string, bool>(), typeof(IgnoreList), this.Instance, "ShouldIgnore", typeof(bool), typeof(BundleContext), typeof(string));
             }
         }
 
@@ -145,7 +145,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod("ValidateIgnoreMode", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(IgnoreList), "ValidateIgnoreMode", typeof(System.Exception), typeof(OptimizationMode), typeof(string));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(IgnoreList), "ValidateIgnoreMode", typeof(System.Exception), typeof(OptimizationMode), typeof(string));
             }
         }
 
@@ -160,7 +160,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("Clear", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.IgnoreList), null, "Clear", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(System.Web.Optimization.IgnoreList), null, "Clear", typeof(void));
                 }
             }
 
@@ -169,7 +169,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("FilterIgnoredFiles", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.IgnoreList), null, "FilterIgnoredFiles", typeof(System.Collections.Generic.IEnumerable<BundleFile>), typeof(BundleContext), typeof(System.Collections.Generic.IEnumerable<BundleFile>));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(System.Web.Optimization.IgnoreList), null, "FilterIgnoredFiles", typeof(System.Collections.Generic.IEnumerable<BundleFile>), typeof(BundleContext), typeof(System.Collections.Generic.IEnumerable<BundleFile>));
                 }
             }
 
@@ -178,7 +178,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("Ignore", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.IgnoreList), null, "Ignore", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(System.Web.Optimization.IgnoreList), null, "Ignore", typeof(void), typeof(string));
                 }
             }
 
@@ -187,7 +187,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("Ignore", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.IgnoreList), null, "Ignore", typeof(void), typeof(string), typeof(System.Web.Optimization.OptimizationMode));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(System.Web.Optimization.IgnoreList), null, "Ignore", typeof(void), typeof(string), typeof(System.Web.Optimization.OptimizationMode));
                 }
             }
 
@@ -196,7 +196,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("InitializeMatches", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.IgnoreList), null, "InitializeMatches", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(System.Web.Optimization.IgnoreList), null, "InitializeMatches", typeof(void));
                 }
             }
 
@@ -205,7 +205,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("ShouldIgnore", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.IgnoreList), null, "ShouldIgnore", typeof(bool), typeof(BundleContext), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(System.Web.Optimization.IgnoreList), null, "ShouldIgnore", typeof(bool), typeof(BundleContext), typeof(string));
                 }
             }
         }

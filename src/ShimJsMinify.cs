@@ -69,7 +69,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod(".ctor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(JsMinify), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimPublicInstance(value, typeof(JsMinify), null, ".ctor", typeof(void));
             }
         }
 
@@ -81,7 +81,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod("GenerateErrorResponse", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(JsMinify), "GenerateErrorResponse", typeof(void), typeof(BundleResponse), typeof(System.Collections.Generic.IEnumerable<object>));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(JsMinify), "GenerateErrorResponse", typeof(void), typeof(BundleResponse), typeof(System.Collections.Generic.IEnumerable<object>));
             }
         }
 
@@ -92,7 +92,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Uncurrify adds the JsMinify instance as first argument, so the detour applies
                 // only to the wrapped object's Process.
-                ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<JsMinify, BundleContext, BundleResponse>())), typeof(JsMinify), this.Instance, "Process", typeof(void), typeof(BundleContext), typeof(BundleResponse));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<JsMinify, BundleContext, BundleResponse>(), typeof(JsMinify), this.Instance, "Process", typeof(void), typeof(BundleContext), typeof(BundleResponse));
             }
         }
 
@@ -105,7 +105,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethod(".cctor", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(JsMinify), ".cctor", typeof(void));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(JsMinify), ".cctor", typeof(void));
             }
         }
 
@@ -120,7 +120,7 @@ namespace System.Web.Optimization.Fakes
                 [ShimMethod("Process", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(System.Web.Optimization.JsMinify), null, "Process", typeof(void), typeof(BundleContext), typeof(BundleResponse));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(System.Web.Optimization.JsMinify), null, "Process", typeof(void), typeof(BundleContext), typeof(BundleResponse));
                 }
             }
         }

@@ -161,7 +161,7 @@ namespace System.Web.Optimization.Fakes
                     // The behavior receives the member name as a string; both IncludeDirectory
                     // overloads and both Include overloads report the same name, so the behavior
                     // cannot tell them apart by name.
-                    return ((global::System.Web.Optimization.BundleResponse)(behavior.Result<StubBundle, global::System.Web.Optimization.BundleResponse>(this, "ApplyTransforms")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.BundleResponse>(this, "ApplyTransforms");
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Web.Optimization.BundleResponse)(behavior.Result<StubBundle, global::System.Web.Optimization.BundleResponse>(this, "CacheLookup")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.BundleResponse>(this, "CacheLookup");
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace System.Web.Optimization.Fakes
                     else
                     {
                         IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                        return ((string)(behavior.Result<StubBundle, string>(this, "get_CdnFallbackExpression")));
+                        return behavior.Result<StubBundle, string>(this, "get_CdnFallbackExpression");
                     }
                 }
             }
@@ -345,8 +345,6 @@ namespace System.Web.Optimization.Fakes
                     else
                     {
                         IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                        // A bool cannot be null, so the behavior result is returned without a
-                        // cast.
                         return behavior.Result<StubBundle, bool>(this, "get_EnableFileExtensionReplacements");
                     }
                 }
@@ -407,7 +405,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>)(behavior.Result<StubBundle, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>>(this, "EnumerateFiles")));
+                    return behavior.Result<StubBundle, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>>(this, "EnumerateFiles");
                 }
             }
         }
@@ -438,7 +436,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Web.Optimization.BundleResponse)(behavior.Result<StubBundle, global::System.Web.Optimization.BundleResponse>(this, "GenerateBundleResponse")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.BundleResponse>(this, "GenerateBundleResponse");
                 }
             }
         }
@@ -469,7 +467,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((string)(behavior.Result<StubBundle, string>(this, "GetCacheKey")));
+                    return behavior.Result<StubBundle, string>(this, "GetCacheKey");
                 }
             }
         }
@@ -500,7 +498,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Web.Optimization.Bundle)(behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "IncludeDirectory")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "IncludeDirectory");
                 }
             }
         }
@@ -531,7 +529,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Web.Optimization.Bundle)(behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "IncludeDirectory")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "IncludeDirectory");
                 }
             }
         }
@@ -567,7 +565,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Web.Optimization.Bundle)(behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "Include")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "Include");
                 }
             }
         }
@@ -598,7 +596,7 @@ namespace System.Web.Optimization.Fakes
                 else
                 {
                     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                    return ((global::System.Web.Optimization.Bundle)(behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "Include")));
+                    return behavior.Result<StubBundle, global::System.Web.Optimization.Bundle>(this, "Include");
                 }
             }
         }
@@ -654,7 +652,7 @@ namespace System.Web.Optimization.Fakes
                     else
                     {
                         IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                        return ((global::System.Web.Optimization.IBundleBuilder)(behavior.Result<StubBundle, global::System.Web.Optimization.IBundleBuilder>(this, "get_Builder")));
+                        return behavior.Result<StubBundle, global::System.Web.Optimization.IBundleBuilder>(this, "get_Builder");
                     }
                 }
             }
@@ -739,7 +737,7 @@ namespace System.Web.Optimization.Fakes
                     else
                     {
                         IStubBehavior behavior = ((IStub)this).InstanceBehavior;
-                        return ((global::System.Web.Optimization.IBundleOrderer)(behavior.Result<StubBundle, global::System.Web.Optimization.IBundleOrderer>(this, "get_Orderer")));
+                        return behavior.Result<StubBundle, global::System.Web.Optimization.IBundleOrderer>(this, "get_Orderer");
                     }
                 }
             }

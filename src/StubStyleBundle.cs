@@ -70,7 +70,7 @@ namespace System.Web.Optimization.Fakes
                 // A method needs no StubRuntime binding: the delegate is bound to this override
                 // directly, and the arguments follow it as the recorded call's arguments.
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse>(this.ApplyTransforms);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context, bundleContent, bundleFiles);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, context, bundleContent, bundleFiles);
             }
             // Same fixed dispatch order as the properties: test delegate, then the real bundle
             // when CallBase is set, then the instance behavior.
@@ -154,8 +154,8 @@ namespace System.Web.Optimization.Fakes
                 {
                     // The bound delegate names the Bundle property, not StyleBundle, because
                     // Builder is declared on Bundle. The flag true marks the getter.
-                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"Builder", true, (global::System.Type)typeof(global::System.Web.Optimization.IBundleBuilder));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call);
+                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>), this, typeof(global::System.Web.Optimization.Bundle), @"Builder", true, typeof(global::System.Web.Optimization.IBundleBuilder));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
                 // Copies the field to a local so a concurrent reset of BuilderGet between the null
                 // check and the call cannot produce a null invocation.
@@ -180,10 +180,10 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder> observerCall;
                 if (instanceObserver != null)
                 {
-                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"Builder", false, (global::System.Type)typeof(global::System.Web.Optimization.IBundleBuilder));
+                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>), this, typeof(global::System.Web.Optimization.Bundle), @"Builder", false, typeof(global::System.Web.Optimization.IBundleBuilder));
                     // Unlike the getter, the setter passes the incoming value to the observer so
                     // the recorded call carries its argument.
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)observerCall, value);
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), observerCall, value);
                 }
                 var BuilderSetIBundleBuilder = this.BuilderSetIBundleBuilder;
                 if (BuilderSetIBundleBuilder != null)
@@ -211,7 +211,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.CacheLookup);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
             var CacheLookupBundleContext = this.CacheLookupBundleContext;
             if (CacheLookupBundleContext != null)
@@ -245,8 +245,8 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> call;
                 if (instanceObserver != null)
                 {
-                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"CdnFallbackExpression", true, (global::System.Type)typeof(string));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call);
+                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Web.Optimization.Bundle), @"CdnFallbackExpression", true, typeof(string));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
                 var CdnFallbackExpressionGet = this.CdnFallbackExpressionGet;
                 if (CdnFallbackExpressionGet != null)
@@ -265,8 +265,8 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observerCall;
                 if (instanceObserver != null)
                 {
-                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"CdnFallbackExpression", false, (global::System.Type)typeof(string));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)observerCall, value);
+                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Web.Optimization.Bundle), @"CdnFallbackExpression", false, typeof(string));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), observerCall, value);
                 }
                 var CdnFallbackExpressionSetString = this.CdnFallbackExpressionSetString;
                 if (CdnFallbackExpressionSetString != null)
@@ -298,8 +298,8 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> call;
                 if (instanceObserver != null)
                 {
-                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"EnableFileExtensionReplacements", true, (global::System.Type)typeof(bool));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call);
+                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Web.Optimization.Bundle), @"EnableFileExtensionReplacements", true, typeof(bool));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
                 var EnableFileExtensionReplacementsGet = this.EnableFileExtensionReplacementsGet;
                 if (EnableFileExtensionReplacementsGet != null)
@@ -316,8 +316,8 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observerCall;
                 if (instanceObserver != null)
                 {
-                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"EnableFileExtensionReplacements", false, (global::System.Type)typeof(bool));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)observerCall, value);
+                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Web.Optimization.Bundle), @"EnableFileExtensionReplacements", false, typeof(bool));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), observerCall, value);
                 }
                 var EnableFileExtensionReplacementsSetBoolean = this.EnableFileExtensionReplacementsSetBoolean;
                 if (EnableFileExtensionReplacementsSetBoolean != null)
@@ -341,7 +341,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>>(this.EnumerateFiles);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
             var EnumerateFilesBundleContext = this.EnumerateFilesBundleContext;
             if (EnumerateFilesBundleContext != null)
@@ -358,7 +358,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.GenerateBundleResponse);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
             var GenerateBundleResponseBundleContext = this.GenerateBundleResponseBundleContext;
             if (GenerateBundleResponseBundleContext != null)
@@ -375,7 +375,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string>(this.GetCacheKey);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, context);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
             var GetCacheKeyBundleContext = this.GetCacheKeyBundleContext;
             if (GetCacheKeyBundleContext != null)
@@ -394,7 +394,7 @@ namespace System.Web.Optimization.Fakes
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle>(this.Include);
                 // The params array goes to the observer wrapped in an object array, so it is
                 // recorded as the one argument it is rather than spread into one per path.
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, new object[] { virtualPaths });
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, new object[] { virtualPaths });
             }
             var IncludeStringArray = this.IncludeStringArray;
             if (IncludeStringArray != null)
@@ -411,7 +411,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle>(this.Include);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, virtualPath, transforms);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, virtualPath, transforms);
             }
             var IncludeStringIItemTransformArray = this.IncludeStringIItemTransformArray;
             if (IncludeStringIItemTransformArray != null)
@@ -428,7 +428,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle>(this.IncludeDirectory);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, directoryVirtualPath, searchPattern);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, directoryVirtualPath, searchPattern);
             }
             var IncludeDirectoryStringString = this.IncludeDirectoryStringString;
             if (IncludeDirectoryStringString != null)
@@ -445,7 +445,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 call = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle>(this.IncludeDirectory);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call, directoryVirtualPath, searchPattern, searchSubdirectories);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call, directoryVirtualPath, searchPattern, searchSubdirectories);
             }
             var IncludeDirectoryStringStringBoolean = this.IncludeDirectoryStringStringBoolean;
             if (IncludeDirectoryStringStringBoolean != null)
@@ -486,8 +486,8 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer> call;
                 if (instanceObserver != null)
                 {
-                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"Orderer", true, (global::System.Type)typeof(global::System.Web.Optimization.IBundleOrderer));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)call);
+                    call = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>), this, typeof(global::System.Web.Optimization.Bundle), @"Orderer", true, typeof(global::System.Web.Optimization.IBundleOrderer));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
                 var OrdererGet = this.OrdererGet;
                 if (OrdererGet != null)
@@ -506,8 +506,8 @@ namespace System.Web.Optimization.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer> observerCall;
                 if (instanceObserver != null)
                 {
-                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>), (object)this, (global::System.Type)typeof(global::System.Web.Optimization.Bundle), @"Orderer", false, (global::System.Type)typeof(global::System.Web.Optimization.IBundleOrderer));
-                    instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)observerCall, value);
+                    observerCall = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>), this, typeof(global::System.Web.Optimization.Bundle), @"Orderer", false, typeof(global::System.Web.Optimization.IBundleOrderer));
+                    instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), observerCall, value);
                 }
                 // A set delegate swallows the value; StyleBundle's own Orderer is then left
                 // unchanged even if CallBase is true.
@@ -533,7 +533,7 @@ namespace System.Web.Optimization.Fakes
             if (instanceObserver != null)
             {
                 observerCall = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.UpdateCache);
-                instanceObserver.Enter((global::System.Type)typeof(global::System.Web.Optimization.Bundle), (global::System.Delegate)observerCall, context, response);
+                instanceObserver.Enter(typeof(global::System.Web.Optimization.Bundle), observerCall, context, response);
             }
             var UpdateCacheBundleContextBundleResponse = this.UpdateCacheBundleContextBundleResponse;
             if (UpdateCacheBundleContextBundleResponse != null)

@@ -24,55 +24,50 @@ namespace System.Web.Optimization.Fakes
         IEnumerable<string> global::System.Web.Optimization.IBundleResolver.GetBundleContents(string virtualPath) {
             // The observer is read through the interface property, so the per-instance value or
             // the current default applies; when both are absent the call is simply not recorded.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver wobs = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (wobs != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The observer receives a delegate bound through the interface to this same
                 // method, so replaying it runs the whole observer, delegate and behavior sequence
                 // again rather than a bare implementation.
-                var wrappedDelegate___12116557 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IEnumerable<string>>(((global::System.Web.Optimization.IBundleResolver)this).GetBundleContents);
-                wobs.Enter((global::System.Type)typeof(global::System.Web.Optimization.IBundleResolver), (global::System.Delegate)(wrappedDelegate___12116557), virtualPath);
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IEnumerable<string>>(((global::System.Web.Optimization.IBundleResolver)this).GetBundleContents);
+                observer.Enter(typeof(global::System.Web.Optimization.IBundleResolver), callback, virtualPath);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IEnumerable<string>> pnt;
-            pnt = this.GetBundleContentsString;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, IEnumerable<string>> func;
+            func = this.GetBundleContentsString;
             // A delegate set by the test always wins; the instance behavior is consulted only when
             // the field is null, so assigning null restores the fallback.
-            if (pnt != null) return pnt(virtualPath);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior pnb;
-            pnb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            // With no delegate, the result comes from the instance behavior; the cast means a
-            // behavior result that is not an IEnumerable<string> throws here rather than in the
-            // caller.
-            return (IEnumerable<string>)pnb.Result<global::System.Web.Optimization.Fakes.StubIBundleResolver, System.Collections.Generic.IEnumerable<string>>(this, "System.Web.Optimization.IBundleResolver.GetBundleContents");
+            if (func != null) return func(virtualPath);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::System.Web.Optimization.Fakes.StubIBundleResolver, System.Collections.Generic.IEnumerable<string>>(this, "System.Web.Optimization.IBundleResolver.GetBundleContents");
         }
         /// <summary>Sets the stub of IBundleResolver.GetBundleUrl(String virtualPath)</summary>
         string global::System.Web.Optimization.IBundleResolver.GetBundleUrl(string virtualPath) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver wobs = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (wobs != null) {
-                var wrappedDelegate___12116557 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(((global::System.Web.Optimization.IBundleResolver)this).GetBundleUrl);
-                wobs.Enter((global::System.Type)typeof(global::System.Web.Optimization.IBundleResolver), (global::System.Delegate)(wrappedDelegate___12116557), virtualPath);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(((global::System.Web.Optimization.IBundleResolver)this).GetBundleUrl);
+                observer.Enter(typeof(global::System.Web.Optimization.IBundleResolver), callback, virtualPath);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> pnt;
-            pnt = this.GetBundleUrlString;
-            if (pnt != null) return (string)pnt(virtualPath);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior pnb;
-            pnb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)pnb.Result<global::System.Web.Optimization.Fakes.StubIBundleResolver, string>(this, "System.Web.Optimization.IBundleResolver.GetBundleUrl");
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> func;
+            func = this.GetBundleUrlString;
+            if (func != null) return func(virtualPath);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::System.Web.Optimization.Fakes.StubIBundleResolver, string>(this, "System.Web.Optimization.IBundleResolver.GetBundleUrl");
         }
         /// <summary>Sets the stub of IBundleResolver.IsBundleVirtualPath(String virtualPath)</summary>
         bool global::System.Web.Optimization.IBundleResolver.IsBundleVirtualPath(string virtualPath) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver wobs = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (wobs != null) {
-                var wrappedDelegate___12116557 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::System.Web.Optimization.IBundleResolver)this).IsBundleVirtualPath);
-                wobs.Enter((global::System.Type)typeof(global::System.Web.Optimization.IBundleResolver), (global::System.Delegate)(wrappedDelegate___12116557), virtualPath);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::System.Web.Optimization.IBundleResolver)this).IsBundleVirtualPath);
+                observer.Enter(typeof(global::System.Web.Optimization.IBundleResolver), callback, virtualPath);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> pnt;
-            pnt = this.IsBundleVirtualPathString;
-            if (pnt != null) return (bool)pnt(virtualPath);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior pnb;
-            pnb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            // The cast unboxes the behavior's result, so a behavior that yields null or a non-bool
-            // value makes this call throw instead of returning false.
-            return (bool)pnb.Result<global::System.Web.Optimization.Fakes.StubIBundleResolver, bool>(this, "System.Web.Optimization.IBundleResolver.IsBundleVirtualPath");
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> func;
+            func = this.IsBundleVirtualPathString;
+            if (func != null) return func(virtualPath);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::System.Web.Optimization.Fakes.StubIBundleResolver, bool>(this, "System.Web.Optimization.IBundleResolver.IsBundleVirtualPath");
         }
     }
     /// <summary>Stub type of System.Web.Optimization.IBundleTransform</summary>
@@ -87,24 +82,24 @@ namespace System.Web.Optimization.Fakes
         public StubIBundleTransform() {}
         /// <summary>Sets the stub of IBundleTransform.Process(BundleContext context, BundleResponse response)</summary>
         void global::System.Web.Optimization.IBundleTransform.Process(global::System.Web.Optimization.BundleContext context, global::System.Web.Optimization.BundleResponse response) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver wobs = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (wobs != null) {
-                var wrappedDelegate___12116557 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(((global::System.Web.Optimization.IBundleTransform)this).Process);
-                wobs.Enter((global::System.Type)typeof(global::System.Web.Optimization.IBundleTransform), (global::System.Delegate)(wrappedDelegate___12116557), context, response);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(((global::System.Web.Optimization.IBundleTransform)this).Process);
+                observer.Enter(typeof(global::System.Web.Optimization.IBundleTransform), callback, context, response);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> pnt;
-            pnt = this.ProcessBundleContextBundleResponse;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> action;
+            action = this.ProcessBundleContextBundleResponse;
             // The delegate fully replaces the call; the early return keeps the instance behavior
             // from also running after it.
-            if (pnt != null) {
-                pnt(context, response);
+            if (action != null) {
+                action(context, response);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior pnb;
-            pnb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // A void member has no value to return, so the behavior is only told that the call
             // happened; whether that throws or does nothing is up to the behavior in use.
-            pnb.VoidResult<global::System.Web.Optimization.Fakes.StubIBundleTransform>(this, "System.Web.Optimization.IBundleTransform.Process");
+            behavior.VoidResult<global::System.Web.Optimization.Fakes.StubIBundleTransform>(this, "System.Web.Optimization.IBundleTransform.Process");
         }
     }
     /// <summary>Stub type of System.Web.Optimization.IItemTransform</summary>
@@ -119,19 +114,19 @@ namespace System.Web.Optimization.Fakes
         public StubIItemTransform() {}
         /// <summary>Sets the stub of IItemTransform.Process(String includedVirtualPath, String input)</summary>
         string global::System.Web.Optimization.IItemTransform.Process(string includedVirtualPath, string input) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver wobs = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (wobs != null) {
-                var wrappedDelegate___12116557 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, string>(((global::System.Web.Optimization.IItemTransform)this).Process);
-                wobs.Enter((global::System.Type)typeof(global::System.Web.Optimization.IItemTransform), (global::System.Delegate)(wrappedDelegate___12116557), includedVirtualPath, input);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, string>(((global::System.Web.Optimization.IItemTransform)this).Process);
+                observer.Enter(typeof(global::System.Web.Optimization.IItemTransform), callback, includedVirtualPath, input);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, string> pnt;
-            pnt = this.ProcessStringString;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, string> func;
+            func = this.ProcessStringString;
             // Both arguments are passed on unchanged and in order, includedVirtualPath first and
             // then input, matching the Func's parameter order.
-            if (pnt != null) return (string)pnt(includedVirtualPath, input);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior pnb;
-            pnb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (string)pnb.Result<global::System.Web.Optimization.Fakes.StubIItemTransform, string>(this, "System.Web.Optimization.IItemTransform.Process");
+            if (func != null) return func(includedVirtualPath, input);
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::System.Web.Optimization.Fakes.StubIItemTransform, string>(this, "System.Web.Optimization.IItemTransform.Process");
         }
     }
     /// <summary>Stub type of System.Web.Optimization.JsMinify</summary>
@@ -196,20 +191,20 @@ namespace System.Web.Optimization.Fakes
         }
         /// <summary>Sets the stub of JsMinify.Process(BundleContext context, BundleResponse response)</summary>
         public override void Process(global::System.Web.Optimization.BundleContext context, global::System.Web.Optimization.BundleResponse response) {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver wobs = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (wobs != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The delegate passed to the observer is bound to this.Process, the override
                 // itself, so an observer that invokes it re-enters this method, runs the observer
                 // again and applies the same delegate, CallBase and behavior checks.
-                var wrappedDelegate_base_6224_36_6229_121___10688890 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.Process);
-                wobs.Enter(typeof(global::System.Web.Optimization.JsMinify), wrappedDelegate_base_6224_36_6229_121___10688890, context, response);
+                var callback = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse>(this.Process);
+                observer.Enter(typeof(global::System.Web.Optimization.JsMinify), callback, context, response);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> pnt;
-            pnt = this.ProcessBundleContextBundleResponse;
-            if (pnt != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> action;
+            action = this.ProcessBundleContextBundleResponse;
+            if (action != null) {
                 // Returning after the delegate keeps both the real JsMinify.Process and the
                 // behavior from running.
-                pnt(context, response);
+                action(context, response);
                 return;
             }
             // CallBase is checked only after the per-method delegate, so a delegate set on
@@ -221,12 +216,12 @@ namespace System.Web.Optimization.Fakes
                 base.Process(context, response);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior pnb;
-            pnb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Unlike the interface stubs, the member name given to the behavior here is the bare
             // "Process", not the interface-qualified name, so any behavior keyed on member names
             // sees it that way.
-            pnb.VoidResult<global::System.Web.Optimization.Fakes.StubJsMinify>(this, "Process");
+            behavior.VoidResult<global::System.Web.Optimization.Fakes.StubJsMinify>(this, "Process");
         }
     }
     /// <summary>Stub type of System.Web.Optimization.OptimizationSettings</summary>

@@ -130,9 +130,7 @@ namespace System.Web.Optimization.Fakes
             [ShimMethodAttribute("ComputeHash", BindingFlags.Static | BindingFlags.NonPublic)]
             set
             {
-                // The explicit cast pins the delegate type to Func of string to string, matching
-                // the single string parameter listed below.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String>)(value), typeof(BundleResponse), "ComputeHash", typeof(string), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(BundleResponse), "ComputeHash", typeof(string), new Type[] {
                         typeof(string)});
             }
         }

@@ -70,7 +70,7 @@ namespace System.Web.Optimization.Fakes
                 // The name "get_Context" and the HttpContextBase return type must match a
                 // non-public static getter on Styles exactly; a mismatch in name, visibility or
                 // signature means the detour cannot be bound.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "get_Context", typeof(System.Web.HttpContextBase));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(System.Web.Optimization.Styles), "get_Context", typeof(System.Web.HttpContextBase));
             }
         }
         
@@ -84,7 +84,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // The setter is looked up by its void return and single HttpContextBase parameter,
                 // so the type list here must stay in that order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "set_Context", typeof(void), typeof(System.Web.HttpContextBase));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(System.Web.Optimization.Styles), "set_Context", typeof(void), typeof(System.Web.HttpContextBase));
             }
         }
         
@@ -98,7 +98,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Only the public static getter is detoured; the matching setter keeps its own
                 // behavior unless DefaultTagFormatSetString is also assigned.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "get_DefaultTagFormat", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(System.Web.Optimization.Styles), "get_DefaultTagFormat", typeof(string));
             }
         }
         
@@ -112,7 +112,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Shimming the setter alone does not change what the getter returns, since the two
                 // accessors are detoured independently.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "set_DefaultTagFormat", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(System.Web.Optimization.Styles), "set_DefaultTagFormat", typeof(void), typeof(string));
             }
         }
         
@@ -127,7 +127,7 @@ namespace System.Web.Optimization.Fakes
                 // The parameter types are listed as string then string[], matching the delegate's
                 // argument order; RenderFormat is found by this exact signature among the public
                 // static members.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "RenderFormat", typeof(System.Web.IHtmlString), typeof(string), typeof(string[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(System.Web.Optimization.Styles), "RenderFormat", typeof(System.Web.IHtmlString), typeof(string), typeof(string[]));
             }
         }
         
@@ -141,7 +141,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Render is matched on a single string[] parameter, so only the overload taking
                 // that array is detoured.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "Render", typeof(System.Web.IHtmlString), typeof(string[]));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(System.Web.Optimization.Styles), "Render", typeof(System.Web.IHtmlString), typeof(string[]));
             }
         }
         
@@ -156,7 +156,7 @@ namespace System.Web.Optimization.Fakes
                 // Replacing ".cctor" swaps out the static initialization of Styles, so any static
                 // state it would have set stays at its default unless the supplied delegate sets
                 // it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), ".cctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(System.Web.Optimization.Styles), ".cctor", typeof(void));
             }
         }
         
@@ -170,7 +170,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Url is matched on a single string parameter and an IHtmlString return; the
                 // supplied delegate receives that same string.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(System.Web.Optimization.Styles), "Url", typeof(System.Web.IHtmlString), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(System.Web.Optimization.Styles), "Url", typeof(System.Web.IHtmlString), typeof(string));
             }
         }
     }

@@ -72,7 +72,7 @@ namespace System.Web.Optimization.Fakes
                 // OptimizationSettings objects keep their own setter. Uncurrify adapts the
                 // receiver-less Action<string> to the shape the runtime expects. Assigning again
                 // replaces the earlier delegate and does not chain to it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_BundleManifestPath", typeof(void), new System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_BundleManifestPath", typeof(void), new System.Type[] { typeof(string) });
             }
         }
 
@@ -88,7 +88,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // A getter detour must return a string. The return type passed here is part of how
                 // the member is matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_BundleManifestPath", typeof(global::System.String), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_BundleManifestPath", typeof(global::System.String), new System.Type[] { });
             }
         }
 
@@ -104,7 +104,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // The parameter type here is the closed generic Action<BundleCollection>, which
                 // must match the real setter's signature exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Action<global::System.Web.Optimization.BundleCollection>>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_BundleSetupMethod", typeof(void), new System.Type[] { typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Action<global::System.Web.Optimization.BundleCollection>>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_BundleSetupMethod", typeof(void), new System.Type[] { typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>) });
             }
         }
 
@@ -120,7 +120,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // The return type is the delegate type Action<BundleCollection>, not void. The
                 // shim returns the setup method rather than running it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Action<global::System.Web.Optimization.BundleCollection>>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_BundleSetupMethod", typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Action<global::System.Web.Optimization.BundleCollection>>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_BundleSetupMethod", typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>), new System.Type[] { });
             }
         }
 
@@ -134,7 +134,7 @@ namespace System.Web.Optimization.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BundleTable", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Web.Optimization.BundleCollection>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_BundleTable", typeof(void), new System.Type[] { typeof(global::System.Web.Optimization.BundleCollection) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Web.Optimization.BundleCollection>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_BundleTable", typeof(void), new System.Type[] { typeof(global::System.Web.Optimization.BundleCollection) });
             }
         }
 
@@ -150,7 +150,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // The value returned by this delegate replaces the real BundleTable for this
                 // instance only.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Web.Optimization.BundleCollection>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_BundleTable", typeof(global::System.Web.Optimization.BundleCollection), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.Web.Optimization.BundleCollection>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_BundleTable", typeof(global::System.Web.Optimization.BundleCollection), new System.Type[] { });
             }
         }
 
@@ -166,7 +166,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // This covers only this instance. AllInstances.ApplicationPathSetString covers
                 // every instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_ApplicationPath", typeof(void), new System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "set_ApplicationPath", typeof(void), new System.Type[] { typeof(string) });
             }
         }
 
@@ -181,7 +181,7 @@ namespace System.Web.Optimization.Fakes
             set
             {
                 // The empty Type array marks the parameterless getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_ApplicationPath", typeof(global::System.String), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.OptimizationSettings, global::System.String>(value), typeof(global::System.Web.Optimization.OptimizationSettings), Instance, "get_ApplicationPath", typeof(global::System.String), new System.Type[] { });
             }
         }
 
@@ -197,7 +197,7 @@ namespace System.Web.Optimization.Fakes
                 // The constructor is matched by the ".ctor" name together with an empty parameter
                 // list. The null instance means every construction is detoured, and the delegate
                 // receives the object being built.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, ".ctor", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, ".ctor", typeof(void), new System.Type[] { });
             }
         }
 
@@ -219,7 +219,7 @@ namespace System.Web.Optimization.Fakes
                     // A null instance makes this detour apply to every OptimizationSettings
                     // object. The delegate therefore gets the receiver as its first argument,
                     // unlike the per-instance property of the same name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_ApplicationPath", typeof(global::System.String), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_ApplicationPath", typeof(global::System.String), new System.Type[] { });
                 }
             }
 
@@ -235,7 +235,7 @@ namespace System.Web.Optimization.Fakes
                 {
                     // The delegate receives (settings, value) because the detour is not bound to
                     // one object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_ApplicationPath", typeof(void), new System.Type[] { typeof(string) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_ApplicationPath", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
 
@@ -250,7 +250,7 @@ namespace System.Web.Optimization.Fakes
                 set
                 {
                     // The delegate receives the settings object it is called on.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_BundleManifestPath", typeof(global::System.String), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_BundleManifestPath", typeof(global::System.String), new System.Type[] { });
                 }
             }
 
@@ -266,7 +266,7 @@ namespace System.Web.Optimization.Fakes
                 {
                     // The delegate receives (settings, value) for whichever object is being
                     // assigned.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_BundleManifestPath", typeof(void), new System.Type[] { typeof(string) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_BundleManifestPath", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
 
@@ -282,7 +282,7 @@ namespace System.Web.Optimization.Fakes
                 {
                     // This is the type-wide getter, so it returns a setup method for any settings
                     // object passed in.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_BundleSetupMethod", typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_BundleSetupMethod", typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>), new System.Type[] { });
                 }
             }
 
@@ -297,7 +297,7 @@ namespace System.Web.Optimization.Fakes
                 set
                 {
                     // The delegate receives (settings, setupMethod).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_BundleSetupMethod", typeof(void), new System.Type[] { typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_BundleSetupMethod", typeof(void), new System.Type[] { typeof(global::System.Action<global::System.Web.Optimization.BundleCollection>) });
                 }
             }
 
@@ -313,7 +313,7 @@ namespace System.Web.Optimization.Fakes
                 {
                     // This is type-wide, so every OptimizationSettings object reports the
                     // BundleCollection this delegate returns.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_BundleTable", typeof(global::System.Web.Optimization.BundleCollection), new System.Type[] { });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "get_BundleTable", typeof(global::System.Web.Optimization.BundleCollection), new System.Type[] { });
                 }
             }
 
@@ -328,7 +328,7 @@ namespace System.Web.Optimization.Fakes
                 set
                 {
                     // The delegate receives (settings, collection).
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_BundleTable", typeof(void), new System.Type[] { typeof(global::System.Web.Optimization.BundleCollection) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.OptimizationSettings), null, "set_BundleTable", typeof(void), new System.Type[] { typeof(global::System.Web.Optimization.BundleCollection) });
                 }
             }
 
@@ -391,7 +391,7 @@ namespace System.Web.Optimization.Fakes
                 // The target is non-public, so the non-public static registration is used. The
                 // name, return type and parameter types must all match the real member, or the
                 // detour cannot be bound.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Optimizer), "InitializeBundleCollection", typeof(global::System.Web.Optimization.BundleCollection), new System.Type[] { typeof(global::System.Web.Optimization.OptimizationSettings) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::System.Web.Optimization.Optimizer), "InitializeBundleCollection", typeof(global::System.Web.Optimization.BundleCollection), new System.Type[] { typeof(global::System.Web.Optimization.OptimizationSettings) });
             }
         }
 
@@ -406,7 +406,7 @@ namespace System.Web.Optimization.Fakes
             set
             {
                 // The parameter order is (bundlePath, settings), as listed in the Type array.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Optimizer), "BuildBundle", typeof(global::System.Web.Optimization.BundleResponse), new System.Type[] { typeof(string), typeof(global::System.Web.Optimization.OptimizationSettings) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Optimizer), "BuildBundle", typeof(global::System.Web.Optimization.BundleResponse), new System.Type[] { typeof(string), typeof(global::System.Web.Optimization.OptimizationSettings) });
             }
         }
 
@@ -420,7 +420,7 @@ namespace System.Web.Optimization.Fakes
             set
             {
                 // BuildAllBundles returns nothing, so the delegate is an Action over the settings.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Optimizer), "BuildAllBundles", typeof(void), new System.Type[] { typeof(global::System.Web.Optimization.OptimizationSettings) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Optimizer), "BuildAllBundles", typeof(void), new System.Type[] { typeof(global::System.Web.Optimization.OptimizationSettings) });
             }
         }
 
@@ -477,7 +477,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Start takes no arguments, so a plain Action is used and the parameter list is
                 // empty.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.PreApplicationStartCode), "Start", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.PreApplicationStartCode), "Start", typeof(void), new System.Type[] { });
             }
         }
 
@@ -541,7 +541,7 @@ namespace System.Web.Optimization.Fakes
                 // ".ctor" alone cannot tell the two ScriptBundle constructors apart. This Type
                 // array picks the one-string overload, and ConstructorStringString picks the
                 // two-string one. Each overload must be detoured on its own.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.ScriptBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.ScriptBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string) });
             }
         }
 
@@ -557,7 +557,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Both string arguments arrive in declaration order after the instance, so
                 // (bundle, bundlePath, cdnPath).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.ScriptBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.ScriptBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(string) });
             }
         }
 
@@ -615,7 +615,7 @@ namespace System.Web.Optimization.Fakes
                 // A static constructor runs at most once per type. This detour only matters if it
                 // is in place before Scripts is first touched, and it replaces that type
                 // initialisation rather than running alongside it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), ".cctor", typeof(void), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), ".cctor", typeof(void), new System.Type[] { });
             }
         }
 
@@ -631,7 +631,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // Only the string[] overload is matched. Any other Render overload on Scripts is
                 // not covered by this delegate.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "Render", typeof(global::System.Web.IHtmlString), new System.Type[] { typeof(string[]) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "Render", typeof(global::System.Web.IHtmlString), new System.Type[] { typeof(string[]) });
             }
         }
 
@@ -645,7 +645,7 @@ namespace System.Web.Optimization.Fakes
             set
             {
                 // The parameter order is (tagFormat, paths), matching the Type array given here.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "RenderFormat", typeof(global::System.Web.IHtmlString), new System.Type[] { typeof(string), typeof(string[]) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "RenderFormat", typeof(global::System.Web.IHtmlString), new System.Type[] { typeof(string), typeof(string[]) });
             }
         }
 
@@ -659,7 +659,7 @@ namespace System.Web.Optimization.Fakes
             set
             {
                 // Only the one-string overload of Url is matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "Url", typeof(global::System.Web.IHtmlString), new System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "Url", typeof(global::System.Web.IHtmlString), new System.Type[] { typeof(string) });
             }
         }
 
@@ -675,7 +675,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // This is a static setter, so it affects every caller of Scripts.DefaultTagFormat
                 // while active.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "set_DefaultTagFormat", typeof(void), new System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "set_DefaultTagFormat", typeof(void), new System.Type[] { typeof(string) });
             }
         }
 
@@ -691,7 +691,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // This is a static getter, so every Render call that reads the default format sees
                 // this value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "get_DefaultTagFormat", typeof(global::System.String), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "get_DefaultTagFormat", typeof(global::System.String), new System.Type[] { });
             }
         }
 
@@ -707,7 +707,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // The Context accessors on Scripts are non-public statics, so they go through
                 // SetShimNonPublicStatic rather than the public path used by Render and Url.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "set_Context", typeof(void), new System.Type[] { typeof(global::System.Web.HttpContextBase) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "set_Context", typeof(void), new System.Type[] { typeof(global::System.Web.HttpContextBase) });
             }
         }
 
@@ -723,7 +723,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // The delegate returns the HttpContextBase that Scripts reads in place of its real
                 // context.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)value, typeof(global::System.Web.Optimization.Scripts), "get_Context", typeof(global::System.Web.HttpContextBase), new System.Type[] { });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::System.Web.Optimization.Scripts), "get_Context", typeof(global::System.Web.HttpContextBase), new System.Type[] { });
             }
         }
 
@@ -786,7 +786,7 @@ namespace System.Web.Optimization.Fakes
             {
                 // This matches the one-string StyleBundle constructor. The two-string overload
                 // needs ConstructorStringString.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.StyleBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.StyleBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string) });
             }
         }
 
@@ -801,7 +801,7 @@ namespace System.Web.Optimization.Fakes
             set
             {
                 // The delegate receives (bundle, bundlePath, cdnPath).
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::System.Web.Optimization.StyleBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.StyleBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(string) });
             }
         }
 
