@@ -136,18 +136,18 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse> fh255;
+                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse> call;
                 // A delegate bound to this override is passed to the observer so it can identify
                 // which overload was entered.
-                fh255 = this.ApplyTransforms;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh255, context, bundleContent, bundleFiles);
+                call = this.ApplyTransforms;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, context, bundleContent, bundleFiles);
             }
             // Dispatch order is fixed: a delegate set by the test wins, then CallBase passes
             // through to Bundle, and only then does the instance behavior produce a result.
-            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse> fh256 = this.ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
-            if ((fh256 != null))
+            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>, global::System.Web.Optimization.BundleResponse> func = this.ApplyTransformsBundleContextStringIEnumerableOfBundleFile;
+            if ((func != null))
             {
-                return fh256(context, bundleContent, bundleFiles);
+                return func(context, bundleContent, bundleFiles);
             }
             else
             {
@@ -174,14 +174,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> fh257;
-                fh257 = this.CacheLookup;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh257, context);
+                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> call;
+                call = this.CacheLookup;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
-            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> fh258 = this.CacheLookupBundleContext;
-            if ((fh258 != null))
+            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> func = this.CacheLookupBundleContext;
+            if ((func != null))
             {
-                return fh258(context);
+                return func(context);
             }
             else
             {
@@ -236,16 +236,16 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<string> fh259;
+                    FakesDelegates.Func<string> call;
                     // Properties have no method group to bind, so the accessor delegate for the
                     // observer is built through StubRuntime; true selects the getter.
-                    fh259 = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Bundle), "CdnFallbackExpression", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh259);
+                    call = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Bundle), "CdnFallbackExpression", true, typeof(string))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
-                FakesDelegates.Func<string> fh260 = this.CdnFallbackExpressionGet;
-                if ((fh260 != null))
+                FakesDelegates.Func<string> getter = this.CdnFallbackExpressionGet;
+                if ((getter != null))
                 {
-                    return fh260();
+                    return getter();
                 }
                 else
                 {
@@ -268,16 +268,16 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<string> fh261;
+                    FakesDelegates.Action<string> call;
                     // false selects the setter for the observer delegate, and the written value is
                     // passed along as the call argument.
-                    fh261 = ((FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(Bundle), "CdnFallbackExpression", false, typeof(string))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh261, value);
+                    call = ((FakesDelegates.Action<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(Bundle), "CdnFallbackExpression", false, typeof(string))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, value);
                 }
-                FakesDelegates.Action<string> fh262 = this.CdnFallbackExpressionSetString;
-                if ((fh262 != null))
+                FakesDelegates.Action<string> setter = this.CdnFallbackExpressionSetString;
+                if ((setter != null))
                 {
-                    fh262(value);
+                    setter(value);
                 }
                 else
                 {
@@ -327,9 +327,9 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<bool> fhGetReplacements;
-                    fhGetReplacements = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Bundle), "EnableFileExtensionReplacements", true, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fhGetReplacements);
+                    FakesDelegates.Func<bool> call;
+                    call = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Bundle), "EnableFileExtensionReplacements", true, typeof(bool))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
                 FakesDelegates.Func<bool> getter = this.EnableFileExtensionReplacementsGet;
                 if ((getter != null))
@@ -355,9 +355,9 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<bool> fhSetReplacements;
-                    fhSetReplacements = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Bundle), "EnableFileExtensionReplacements", false, typeof(bool))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fhSetReplacements, value);
+                    FakesDelegates.Action<bool> call;
+                    call = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Bundle), "EnableFileExtensionReplacements", false, typeof(bool))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, value);
                 }
                 FakesDelegates.Action<bool> setter = this.EnableFileExtensionReplacementsSetBoolean;
                 if ((setter != null))
@@ -387,14 +387,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>> fh263;
-                fh263 = this.EnumerateFiles;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh263, context);
+                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>> call;
+                call = this.EnumerateFiles;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
-            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>> fh264 = this.EnumerateFilesBundleContext;
-            if ((fh264 != null))
+            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>> func = this.EnumerateFilesBundleContext;
+            if ((func != null))
             {
-                return fh264(context);
+                return func(context);
             }
             else
             {
@@ -418,14 +418,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> fh267;
-                fh267 = this.GenerateBundleResponse;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh267, context);
+                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> call;
+                call = this.GenerateBundleResponse;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
-            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> fh268 = this.GenerateBundleResponseBundleContext;
-            if ((fh268 != null))
+            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> func = this.GenerateBundleResponseBundleContext;
+            if ((func != null))
             {
-                return fh268(context);
+                return func(context);
             }
             else
             {
@@ -449,14 +449,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string> fh269;
-                fh269 = this.GetCacheKey;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh269, context);
+                FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string> call;
+                call = this.GetCacheKey;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, context);
             }
-            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string> fh270 = this.GetCacheKeyBundleContext;
-            if ((fh270 != null))
+            FakesDelegates.Func<global::System.Web.Optimization.BundleContext, string> func = this.GetCacheKeyBundleContext;
+            if ((func != null))
             {
-                return fh270(context);
+                return func(context);
             }
             else
             {
@@ -480,14 +480,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle> fh271;
-                fh271 = this.IncludeDirectory;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh271, directoryVirtualPath, searchPattern);
+                FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle> call;
+                call = this.IncludeDirectory;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, directoryVirtualPath, searchPattern);
             }
-            FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle> fh272 = this.IncludeDirectoryStringString;
-            if ((fh272 != null))
+            FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle> func = this.IncludeDirectoryStringString;
+            if ((func != null))
             {
-                return fh272(directoryVirtualPath, searchPattern);
+                return func(directoryVirtualPath, searchPattern);
             }
             else
             {
@@ -511,14 +511,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle> fh273;
-                fh273 = this.IncludeDirectory;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh273, directoryVirtualPath, searchPattern, searchSubdirectories);
+                FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle> call;
+                call = this.IncludeDirectory;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, directoryVirtualPath, searchPattern, searchSubdirectories);
             }
-            FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle> fh274 = this.IncludeDirectoryStringStringBoolean;
-            if ((fh274 != null))
+            FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle> func = this.IncludeDirectoryStringStringBoolean;
+            if ((func != null))
             {
-                return fh274(directoryVirtualPath, searchPattern, searchSubdirectories);
+                return func(directoryVirtualPath, searchPattern, searchSubdirectories);
             }
             else
             {
@@ -542,17 +542,17 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle> fh275;
-                fh275 = this.Include;
+                FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle> call;
+                call = this.Include;
                 // The params array is wrapped in an object array so the observer receives it as
                 // one argument instead of one argument per path.
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh275, new object[] {
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, new object[] {
                             virtualPaths});
             }
-            FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle> fh276 = this.IncludeStringArray;
-            if ((fh276 != null))
+            FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle> func = this.IncludeStringArray;
+            if ((func != null))
             {
-                return fh276(virtualPaths);
+                return func(virtualPaths);
             }
             else
             {
@@ -578,14 +578,14 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle> fh277;
-                fh277 = this.Include;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh277, virtualPath, transforms);
+                FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle> call;
+                call = this.Include;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, virtualPath, transforms);
             }
-            FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle> fh278 = this.IncludeStringIItemTransformArray;
-            if ((fh278 != null))
+            FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle> func = this.IncludeStringIItemTransformArray;
+            if ((func != null))
             {
-                return fh278(virtualPath, transforms);
+                return func(virtualPath, transforms);
             }
             else
             {
@@ -634,14 +634,14 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder> fh279;
-                    fh279 = ((FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>), this, typeof(Bundle), "Builder", true, typeof(global::System.Web.Optimization.IBundleBuilder))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh279);
+                    FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder> call;
+                    call = ((FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder>), this, typeof(Bundle), "Builder", true, typeof(global::System.Web.Optimization.IBundleBuilder))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
-                FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder> fh280 = this.BuilderGet;
-                if ((fh280 != null))
+                FakesDelegates.Func<global::System.Web.Optimization.IBundleBuilder> getter = this.BuilderGet;
+                if ((getter != null))
                 {
-                    return fh280();
+                    return getter();
                 }
                 else
                 {
@@ -662,14 +662,14 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder> fh281;
-                    fh281 = ((FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>), this, typeof(Bundle), "Builder", false, typeof(global::System.Web.Optimization.IBundleBuilder))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh281, value);
+                    FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder> call;
+                    call = ((FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder>), this, typeof(Bundle), "Builder", false, typeof(global::System.Web.Optimization.IBundleBuilder))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, value);
                 }
-                FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder> fh282 = this.BuilderSetIBundleBuilder;
-                if ((fh282 != null))
+                FakesDelegates.Action<global::System.Web.Optimization.IBundleBuilder> setter = this.BuilderSetIBundleBuilder;
+                if ((setter != null))
                 {
-                    fh282(value);
+                    setter(value);
                 }
                 else
                 {
@@ -719,14 +719,14 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer> fh283;
-                    fh283 = ((FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>), this, typeof(Bundle), "Orderer", true, typeof(global::System.Web.Optimization.IBundleOrderer))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh283);
+                    FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer> call;
+                    call = ((FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer>), this, typeof(Bundle), "Orderer", true, typeof(global::System.Web.Optimization.IBundleOrderer))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call);
                 }
-                FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer> fh284 = this.OrdererGet;
-                if ((fh284 != null))
+                FakesDelegates.Func<global::System.Web.Optimization.IBundleOrderer> getter = this.OrdererGet;
+                if ((getter != null))
                 {
-                    return fh284();
+                    return getter();
                 }
                 else
                 {
@@ -747,14 +747,14 @@ namespace System.Web.Optimization.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer> fh285;
-                    fh285 = ((FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>), this, typeof(Bundle), "Orderer", false, typeof(global::System.Web.Optimization.IBundleOrderer))));
-                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh285, value);
+                    FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer> call;
+                    call = ((FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer>), this, typeof(Bundle), "Orderer", false, typeof(global::System.Web.Optimization.IBundleOrderer))));
+                    observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, value);
                 }
-                FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer> fh286 = this.OrdererSetIBundleOrderer;
-                if ((fh286 != null))
+                FakesDelegates.Action<global::System.Web.Optimization.IBundleOrderer> setter = this.OrdererSetIBundleOrderer;
+                if ((setter != null))
                 {
-                    fh286(value);
+                    setter(value);
                 }
                 else
                 {
@@ -779,16 +779,16 @@ namespace System.Web.Optimization.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> fh287;
-                fh287 = this.UpdateCache;
-                observer.Enter(typeof(global::System.Web.Optimization.Bundle), fh287, context, response);
+                FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> call;
+                call = this.UpdateCache;
+                observer.Enter(typeof(global::System.Web.Optimization.Bundle), call, context, response);
             }
-            FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> fh288 = this.UpdateCacheBundleContextBundleResponse;
-            if ((fh288 != null))
+            FakesDelegates.Action<global::System.Web.Optimization.BundleContext, global::System.Web.Optimization.BundleResponse> action = this.UpdateCacheBundleContextBundleResponse;
+            if ((action != null))
             {
                 // UpdateCache returns nothing, so each path only runs its action; the behavior
                 // path uses VoidResult.
-                fh288(context, response);
+                action(context, response);
             }
             else
             {

@@ -92,13 +92,13 @@ namespace System.Web.Optimization.Fakes
         {
             // Resolving the behavior first means a value the behavior supplies is captured once
             // and then kept in a holder, instead of being asked for on every access.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             IBundleBuilder value;
             
             // A holder is attached only when neither delegate is set and CallBase is off, so it
             // never replaces a delegate a test assigned or hides the real property. Once attached,
             // the delegates are non-null and this check fails on every later call.
-            if (BuilderGet == null && BuilderSetIBundleBuilder == null && !___callBase && instance.TryGetValue<IBundleBuilder>(this, out value))
+            if (BuilderGet == null && BuilderSetIBundleBuilder == null && !___callBase && behavior.TryGetValue<IBundleBuilder>(this, out value))
             {
                 // Getter and setter share one holder, so a value set through the property is the
                 // value the getter returns next.
@@ -191,12 +191,12 @@ namespace System.Web.Optimization.Fakes
         /// <summary>Attaches delegates to emulate <see cref="Bundle.CdnFallbackExpression"/></summary>
         public void AttachBackingFieldToCdnFallbackExpression()
         {
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
             
             // Same rule as for Builder: a behavior-supplied holder is attached only while both
             // delegates are null and CallBase is off.
-            if (CdnFallbackExpressionGet == null && CdnFallbackExpressionSetString == null && !___callBase && instance.TryGetValue<string>(this, out value))
+            if (CdnFallbackExpressionGet == null && CdnFallbackExpressionSetString == null && !___callBase && behavior.TryGetValue<string>(this, out value))
             {
                 var vh = new StubValueHolder<string>(value);
                 CdnFallbackExpressionGet = vh.GetGetter();
@@ -266,12 +266,12 @@ namespace System.Web.Optimization.Fakes
         /// <summary>Attaches delegates to emulate <see cref="Bundle.EnableFileExtensionReplacements"/></summary>
         public void AttachBackingFieldToEnableFileExtensionReplacements()
         {
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool value;
             
             // A bool holder is attached only if the behavior gives a value; otherwise both
             // delegates stay null and each access goes on to the base property or the behavior.
-            if (EnableFileExtensionReplacementsGet == null && EnableFileExtensionReplacementsSetBoolean == null && !___callBase && instance.TryGetValue<bool>(this, out value))
+            if (EnableFileExtensionReplacementsGet == null && EnableFileExtensionReplacementsSetBoolean == null && !___callBase && behavior.TryGetValue<bool>(this, out value))
             {
                 var vh = new StubValueHolder<bool>(value);
                 EnableFileExtensionReplacementsGet = vh.GetGetter();
@@ -350,12 +350,12 @@ namespace System.Web.Optimization.Fakes
         /// <summary>Attaches delegates to emulate <see cref="Bundle.Orderer"/></summary>
         public void AttachBackingFieldToOrderer()
         {
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             IBundleOrderer value;
             
             // Same attach rule as the other properties: a delegate a test set, or CallBase, always
             // takes priority over the behavior's value.
-            if (OrdererGet == null && OrdererSetIBundleOrderer == null && !___callBase && instance.TryGetValue<IBundleOrderer>(this, out value))
+            if (OrdererGet == null && OrdererSetIBundleOrderer == null && !___callBase && behavior.TryGetValue<IBundleOrderer>(this, out value))
             {
                 var vh = new StubValueHolder<IBundleOrderer>(value);
                 OrdererGet = vh.GetGetter();
