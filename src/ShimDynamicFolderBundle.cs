@@ -8,10 +8,9 @@ namespace System.Web.Optimization.Fakes
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of DynamicFolderBundle")]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::System.Web.Optimization.DynamicFolderBundle))]
-    public class ShimDynamicFolderBundle // Begin class DynamicFolderBundle
-
+    public class ShimDynamicFolderBundle
         : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::System.Web.Optimization.DynamicFolderBundle>
-    { // Start shimmed class
+    {
         /// <summary>Initializes a new instance of the <see cref = "T:System.Web.Optimization.Fakes.ShimDynamicFolderBundle" /> class.</summary>
         public ShimDynamicFolderBundle()
         { }
@@ -288,5 +287,5 @@ namespace System.Web.Optimization.Fakes
             // This exposes calls a test did not expect.
             global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::System.Web.Optimization.DynamicFolderBundle), global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented);
         }
-    } // End of class DynamicFolderBundle
+    }
 }

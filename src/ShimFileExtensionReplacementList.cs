@@ -8,10 +8,9 @@ namespace System.Web.Optimization.Fakes
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Shim of FileExtensionReplacementList")]
     [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::System.Web.Optimization.FileExtensionReplacementList))]
-    public class ShimFileExtensionReplacementList // Begin class FileExtensionReplacementList
-
+    public class ShimFileExtensionReplacementList
         : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::System.Web.Optimization.FileExtensionReplacementList>
-    { // Start shimmed class
+    {
         /// <summary>Initializes a new instance of the <see cref = "T:System.Web.Optimization.Fakes.ShimFileExtensionReplacementList" /> class.</summary>
         public ShimFileExtensionReplacementList()
         { }
@@ -201,5 +200,5 @@ namespace System.Web.Optimization.Fakes
                 }
             }
         }
-    } // End of class FileExtensionReplacementList
+    }
 }
