@@ -392,7 +392,7 @@ namespace System.Web.Optimization.Fakes
             }
         }
         
-        /// <summary>Sets the stub of Bundle.Include(params String[] cdnPath)</summary>
+        /// <summary>Sets the stub of Bundle.Include(params String[] virtualPaths)</summary>
         public Func<System.String[], global::System.Web.Optimization.Bundle> IncludeStringArray
         {
             [ShimMethod("Include", 20)]
@@ -781,7 +781,7 @@ namespace System.Web.Optimization.Fakes
                 }
             }
             
-            /// <summary>Sets the stub of Bundle.Include(params String[] cdnPath)</summary>
+            /// <summary>Sets the stub of Bundle.Include(params String[] virtualPaths)</summary>
             public static Func<global::System.Web.Optimization.Bundle, System.String[], global::System.Web.Optimization.Bundle> IncludeStringArray
             {
                 [ShimMethod("Include", 20)]

@@ -23,7 +23,7 @@ namespace System.Web.Optimization.Fakes {
             // registration call just below, and so must the public or non-public kind.
             [ShimMethod("get_BundleCollection", 20)]
             set {
-                // Uncurrify turns this one-argument delegate into one that also takes the
+                // Uncurrify turns this parameterless delegate into one that also takes the
                 // BundleContext, and base.Instance limits the detour to the wrapped object. Other
                 // contexts keep their normal getter.
                 ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<BundleContext, BundleCollection>(value), typeof(BundleContext), base.Instance, "get_BundleCollection", typeof(BundleCollection), new Type[0]);

@@ -19,7 +19,7 @@ namespace System.Web.Optimization.Fakes
         {
         }
 
-        /// <summary>Specifies that the runtime behavior of every type should revert back to the original runtime 
+        /// <summary>Specifies that the runtime behavior of BundleResolver should revert back to the original runtime 
         /// behavior if the runtime behavior of that type is not currently faked.</summary>
         public static void BehaveAsCurrent()
         {
@@ -28,7 +28,7 @@ namespace System.Web.Optimization.Fakes
             Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
         }
 
-        /// <summary>Specifies that the runtime behavior of every type should throw an 
+        /// <summary>Specifies that the runtime behavior of BundleResolver should throw an 
         /// <see cref="System.NotImplementedException" /> if the runtime behavior of that type is not currently faked.</summary>
         public static void BehaveAsNotImplemented()
         {

@@ -125,7 +125,7 @@ namespace System.Web.Optimization.Fakes
         }
 
         /// <summary>
-        /// Gets or sets the behavior of the static methods and constructors of type <see cref="BundleTable"/> when not directly faked.
+        /// Sets the behavior of the static methods and constructors of type <see cref="BundleTable"/> when not directly faked.
         /// This behavior is also applied for all other code that use the <see cref="BundleTable"/> type.
         /// </summary>
         public static Microsoft.QualityTools.Testing.Fakes.Shims.IShimBehavior Behavior

@@ -47,7 +47,7 @@ namespace System.Web.Optimization.Fakes
             }
         }
 
-        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string virtualFolder, string searchPattern)</c></summary>
+        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string pathSuffix, string searchPattern)</c></summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.DynamicFolderBundle, string, string> ConstructorStringString
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -60,7 +60,7 @@ namespace System.Web.Optimization.Fakes
             }
         }
 
-        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String, Boolean) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string virtualFolder, string searchPattern, bool searchSubdirectories)</c></summary>
+        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String, Boolean) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string pathSuffix, string searchPattern, bool searchSubdirectories)</c></summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.DynamicFolderBundle, string, string, bool> ConstructorStringStringBoolean
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -73,7 +73,7 @@ namespace System.Web.Optimization.Fakes
             }
         }
 
-        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String, Boolean, IBundleTransform[]) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string virtualFolder, string searchPattern, bool searchSubdirectories, params IBundleTransform[] transforms)</c></summary>
+        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String, Boolean, IBundleTransform[]) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string pathSuffix, string searchPattern, bool searchSubdirectories, params IBundleTransform[] transforms)</c></summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.DynamicFolderBundle, string, string, bool, global::System.Web.Optimization.IBundleTransform[]> ConstructorStringStringBooleanIBundleTransformArray
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -85,7 +85,7 @@ namespace System.Web.Optimization.Fakes
             }
         }
 
-        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String, IBundleTransform[]) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string virtualFolder, string searchPattern, params IBundleTransform[] transforms)</c></summary>
+        /// <summary>Shims DynamicFolderBundle.DynamicFolderBundle(String, String, IBundleTransform[]) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of constructor DynamicFolderBundle.DynamicFolderBundle(string pathSuffix, string searchPattern, params IBundleTransform[] transforms)</c></summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.DynamicFolderBundle, string, string, global::System.Web.Optimization.IBundleTransform[]> ConstructorStringStringIBundleTransformArray
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -98,13 +98,13 @@ namespace System.Web.Optimization.Fakes
             }
         }
 
-        /// <summary>Shims EnumerateFiles(BundleContext) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of method DynamicFolderBundle.EnumerateFiles(BundleContext context) [protected instance]</c></summary>
+        /// <summary>Shims EnumerateFiles(BundleContext) in <see cref = "T:System.Web.Optimization.DynamicFolderBundle"/>.<c>Shim of method DynamicFolderBundle.EnumerateFiles(BundleContext context) [public instance]</c></summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>> EnumerateFilesBundleContext
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnumerateFiles", 20)]
             set
             {
-                // EnumerateFiles is protected, yet it is registered with the public-instance call,
+                // EnumerateFiles is public, so it is registered with the public-instance call,
                 // the same as the property shims. Only this wrapped object is affected, and the
                 // delegate decides which files the bundle yields for the given context.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::System.Web.Optimization.DynamicFolderBundle, global::System.Web.Optimization.BundleContext, global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>>(value), typeof(global::System.Web.Optimization.DynamicFolderBundle), Instance, "EnumerateFiles", typeof(global::System.Collections.Generic.IEnumerable<global::System.Web.Optimization.BundleFile>), typeof(global::System.Web.Optimization.BundleContext));

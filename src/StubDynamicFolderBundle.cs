@@ -16,7 +16,7 @@ namespace System.Web.Optimization.Fakes
     [StubClass(typeof(DynamicFolderBundle))]
     public class StubDynamicFolderBundle : DynamicFolderBundle, IStub<DynamicFolderBundle>, IStubObservable, IPartialStub, IStub
     {
-        /// <summary> Gets or sets a value that controls whether calls the fallback to methods of base type. </summary>
+        /// <summary> Gets or sets a value that controls whether members without a delegate call the methods of the base type. </summary>
         public bool CallBase
         {
             // Returns the flag exactly as stored; every overridden member checks it only after its

@@ -16,7 +16,7 @@ namespace System.Web.Optimization.Fakes
     [StubClass(typeof(FileExtensionReplacementList))]
     public class StubFileExtensionReplacementList : FileExtensionReplacementList, IStub<FileExtensionReplacementList>, IStubObservable, IPartialStub, IStub
     {
-        /// <summary> Gets or sets a value that controls whether calls the fallback to methods of base type. </summary>
+        /// <summary> Gets or sets a value that controls whether members without a delegate call the methods of the base type. </summary>
         public bool CallBase
         {
             get { return ___callBase; }

@@ -32,7 +32,7 @@ namespace System.Web.Optimization.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::System.Web.Optimization.Bundle> IncludeDirectoryStringString;
         /// <summary>Sets the stub of Bundle.IncludeDirectory(String directoryVirtualPath, String searchPattern, Boolean searchSubdirectories)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, bool, global::System.Web.Optimization.Bundle> IncludeDirectoryStringStringBoolean;
-        /// <summary>Sets the stub of Bundle.Include(String[] assetVirtualPaths)</summary>
+        /// <summary>Sets the stub of Bundle.Include(String[] virtualPaths)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[], global::System.Web.Optimization.Bundle> IncludeStringArray;
         /// <summary>Sets the stub of Bundle.Include(String virtualPath, IItemTransform[] transforms)</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Web.Optimization.IItemTransform[], global::System.Web.Optimization.Bundle> IncludeStringIItemTransformArray;

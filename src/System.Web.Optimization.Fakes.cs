@@ -532,7 +532,7 @@ namespace System.Web.Optimization.Fakes
         #endregion
         #region Stub for .ctor(String)
 
-        /// <summary>Sets the stub of ScriptBundle.ScriptBundle(String bundlePath)</summary>
+        /// <summary>Sets the stub of ScriptBundle.ScriptBundle(String virtualPath)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.ScriptBundle, string> ConstructorString
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -549,14 +549,14 @@ namespace System.Web.Optimization.Fakes
 
         #region Stub for .ctor(String, String)
 
-        /// <summary>Sets the stub of ScriptBundle.ScriptBundle(String bundlePath, String cdnPath)</summary>
+        /// <summary>Sets the stub of ScriptBundle.ScriptBundle(String virtualPath, String cdnPath)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.ScriptBundle, string, string> ConstructorStringString
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
                 // Both string arguments arrive in declaration order after the instance, so
-                // (bundle, bundlePath, cdnPath).
+                // (bundle, virtualPath, cdnPath).
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.ScriptBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(string) });
             }
         }
@@ -778,7 +778,7 @@ namespace System.Web.Optimization.Fakes
         #endregion
         #region Stub for .ctor(String)
 
-        /// <summary>Sets the stub of StyleBundle.StyleBundle(String bundlePath)</summary>
+        /// <summary>Sets the stub of StyleBundle.StyleBundle(String virtualPath)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.StyleBundle, string> ConstructorString
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
@@ -794,13 +794,13 @@ namespace System.Web.Optimization.Fakes
 
         #region Stub for .ctor(String, String)
 
-        /// <summary>Sets the stub of StyleBundle.StyleBundle(String bundlePath, String cdnPath)</summary>
+        /// <summary>Sets the stub of StyleBundle.StyleBundle(String virtualPath, String cdnPath)</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Web.Optimization.StyleBundle, string, string> ConstructorStringString
         {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                // The delegate receives (bundle, bundlePath, cdnPath).
+                // The delegate receives (bundle, virtualPath, cdnPath).
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::System.Web.Optimization.StyleBundle), null, ".ctor", typeof(void), new System.Type[] { typeof(string), typeof(string) });
             }
         }
